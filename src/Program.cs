@@ -17,7 +17,7 @@ namespace BrariTia.Winform
         [STAThread]
         static void Main()
         {   //load Log4net configuration file
-            XmlConfigurator.Configure(new System.IO.FileInfo(System.IO.Directory.GetCurrentDirectory() + "\\log4net.config"));
+            XmlConfigurator.Configure(new System.IO.FileInfo(System.IO.Directory.GetCurrentDirectory() + "/log4net.config"));
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);

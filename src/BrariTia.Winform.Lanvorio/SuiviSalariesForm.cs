@@ -12,11 +12,9 @@ using System.Linq;
 using System.Windows.Forms;
 using BrariTia.Models.Facturation;
 using System.Configuration;
-using DevExpress.XtraDialogs;
 using TorlaVex.SI.Tools.Winform.Managers.Database;
 using BrariTia.Winform.Extensions;
 using TorlaVex.SI.Tools.Winform.Proxy.Referentiel;
-using DevExpress.Data.Utils;
 
 namespace BrariTia.Winform
 {
@@ -85,7 +83,7 @@ namespace BrariTia.Winform
             conultantsSansProduction = GetConsultantsSansProductionFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
             conultantsExlus = GetConsultantsExlusFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
             production = GetProductionFromTorlavex(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
-            var folders = Directory.GetFiles($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Suivi\\{year}\\{monthComboBoxEdit.Text}\\Normal");
+            var folders = Directory.GetFiles($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Suivi/{year}/{monthComboBoxEdit.Text}/Normal");
 
             log.Info($"====== Traitement de la période {Convert.ToInt32(monthComboBoxEdit.Text)}/{year} ======");
 
@@ -486,7 +484,7 @@ namespace BrariTia.Winform
 
         private SalaireSuivi GetSalaireNetFromSilae(string employe, string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\Silae\\{DatabaseHelper.Database.Replace("DB","").ToUpper()}_RECAPITULATIF_DE_PAIE_{month}{year}.xlsx", "Table 1");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Silae/{DatabaseHelper.Database.Replace("DB","").ToUpper()}_RECAPITULATIF_DE_PAIE_{month}{year}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             bool okel = false;
@@ -595,7 +593,7 @@ namespace BrariTia.Winform
 
         private SalaireSuivi GetProductionFromBoondmager(SalaireSuivi sal, string employe, string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\Boondmanager\\Post Production\\postproduction_{year}-{month}.xlsx", "Table 1");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Boondmanager/Post Production/postproduction_{year}-{month}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             bool okel = false;
@@ -639,7 +637,7 @@ namespace BrariTia.Winform
 
         private SalaireSuivi GetFraisFromBoondmager(SalaireSuivi sal, string employe, string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\Boondmanager\\Frais\\frais_{year}-{month}.xlsx", "Table 1");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Boondmanager/Frais/frais_{year}-{month}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             bool okel = false;
@@ -683,7 +681,7 @@ namespace BrariTia.Winform
 
         private SalaireSuivi GetCongesFromBoondmager(SalaireSuivi sal, string employe, string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\Boondmanager\\Conges\\absences_{year}-{month}.xlsx", "Table 1");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Boondmanager/Conges/absences_{year}-{month}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             bool okel = false;
@@ -723,7 +721,7 @@ namespace BrariTia.Winform
 
         private SalaireSuivi GetTjmsFromTorlavex(SalaireSuivi sal, string employe, string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\{DatabaseHelper.Database.Replace("DB", "")}\\params_{year}-{month}.xlsx", "tjm");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "tjm");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             bool okel = false;
@@ -767,7 +765,7 @@ namespace BrariTia.Winform
 
         private List<string> GetConsultantsSansFacturationFromSociete(string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\{DatabaseHelper.Database.Replace("DB", "")}\\params_{year}-{month}.xlsx", "sans-facturation");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "sans-facturation");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             var consultants = new List<string>();
@@ -785,7 +783,7 @@ namespace BrariTia.Winform
 
         private List<string> GetConsultantsSansProductionFromSociete(string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\{DatabaseHelper.Database.Replace("DB", "")}\\params_{year}-{month}.xlsx", "sans-production");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "sans-production");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             var consultants = new List<string>();
@@ -803,7 +801,7 @@ namespace BrariTia.Winform
 
         private int GetProductionFromTorlavex(string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\{DatabaseHelper.Database.Replace("DB", "")}\\params_{year}-{month}.xlsx", "production");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "production");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             for (int i = 2; i <= stats.EndRowIndex; i++)
@@ -821,7 +819,7 @@ namespace BrariTia.Winform
 
         private List<string> GetConsultantsExlusFromSociete(string month, string year)
         {
-            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}\\Data\\Extractions\\{yearComboBoxEdit.Text}\\{DatabaseHelper.Database.Replace("DB", "")}\\params_{year}-{month}.xlsx", "manuel");
+            SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "manuel");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
             var consultants = new List<string>();
@@ -853,7 +851,7 @@ namespace BrariTia.Winform
             var year = yearComboBoxEdit.Text;
             var month = monthComboBoxEdit.Text;
 
-            var mainFolder = string.Format("{0}\\{1}\\{2}", ConfigurationManager.AppSettings["SuiviInputFolder"], year, month);
+            var mainFolder = string.Format("{0}/{1}/{2}", ConfigurationManager.AppSettings["SuiviInputFolder"], year, month);
             var folders = Directory.GetFiles(mainFolder, "*", SearchOption.AllDirectories);
 
             foreach (var folder in folders)
@@ -875,14 +873,14 @@ namespace BrariTia.Winform
                     TotalConge = totalConge
                 });
             }
-            using (StreamWriter file = new StreamWriter(mainFolder + "\\Top 10 Resultat (-).txt"))
+            using (StreamWriter file = new StreamWriter(mainFolder + "/Top 10 Resultat (-).txt"))
             {
                 foreach (var result in results.OrderBy(d => d.SoldeCumule))
                 {
                     file.WriteLine($"{result.Employe}\t{string.Format("{0:0.00}", result.SoldeCumule)}");
                 }
             }
-            using (StreamWriter file = new StreamWriter(mainFolder + "\\Top 10 Resultat (+).txt"))
+            using (StreamWriter file = new StreamWriter(mainFolder + "/Top 10 Resultat (+).txt"))
             {
                 foreach (var result in results.OrderByDescending(d => d.SoldeCumule))
                 {

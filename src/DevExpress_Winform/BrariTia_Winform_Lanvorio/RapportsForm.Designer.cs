@@ -99,7 +99,7 @@ namespace TorlaVex.SI.Tools.Winform {
             this.StatutColumn});
             this.rapportsGridView.GridControl = this.rapportsGridControl;
             this.rapportsGridView.Name = "rapportsGridView";
-            this.rapportsGridView.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.False;
+            this.rapportsGridView.OptionsBehavior.AllowAddRows = DevExpress.Utils.DefaultBoolean.True;
             this.rapportsGridView.OptionsSelection.MultiSelect = true;
             this.rapportsGridView.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
             this.rapportsGridView.OptionsView.NewItemRowPosition = DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;

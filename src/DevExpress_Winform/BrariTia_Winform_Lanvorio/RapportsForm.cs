@@ -28,15 +28,15 @@ namespace TorlaVex.SI.Tools.Winform
 
         private void RapportsForm_Load(object sender, EventArgs e)
         {
-            if (!Directory.Exists(@"C:\LanvorioTools\Filtres"))
+            if (!Directory.Exists(@"C:/LanvorioTools/Filtres"))
             {
-                Directory.CreateDirectory(@"C:\LanvorioTools\Filtres");
+                Directory.CreateDirectory(@"C:/LanvorioTools/Filtres");
             }
 
             rapportsGridControl.DataSource = ComptesRenduDS();
-            if (File.Exists(@"C:\LanvorioTools\Filtres\filter_rapports.xml"))
+            if (File.Exists(@"C:/LanvorioTools/Filtres/filter_rapports.xml"))
             {
-                rapportsGridView.RestoreLayoutFromXml(@"C:\LanvorioTools\Filtres\filter_rapports.xml");
+                rapportsGridView.RestoreLayoutFromXml(@"C:/LanvorioTools/Filtres/filter_rapports.xml");
             }
 
             rapportsGridView.RefreshData();
@@ -250,7 +250,7 @@ namespace TorlaVex.SI.Tools.Winform
 
         private void RapportsForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            rapportsGridView.SaveLayoutToXml(@"C:\LanvoRioTools\Filtres\filter_rapports.xml");
+            rapportsGridView.SaveLayoutToXml(@"C:/LanvorioTools/Filtres/filter_rapports.xml");
         }
     }
 }

@@ -155,10 +155,10 @@ namespace BrariTia.Winform.Managers.Paie
                         var endToEndId = gridView.GetRowCellValue(i, "Reference").ToString();
                         var instdAmt = gridView.GetRowCellValue(i, "Montant").ToString();
                         var bic = gridView.GetRowCellValue(i, "BIC").ToString();
-                        var nm = gridView.GetRowCellValue(i, "Employe").ToString();
-                        var iban = gridView.GetRowCellValue(i, "IBAN").ToString();
+                        var nom = gridView.GetRowCellValue(i, "Employe").ToString();
+                        var ibanCompte = gridView.GetRowCellValue(i, "IBAN").ToString();
                         var ustrd = gridView.GetRowCellValue(i, "Libelle").ToString();
-                        CreateVirementNode(endToEndId, instdAmt, bic, nm, iban, ustrd, xmldoc, PmtInf);
+                        CreateVirementNode(endToEndId, instdAmt, bic, nom, ibanCompte, ustrd, xmldoc, PmtInf);
                     }
                 }
                 else
@@ -168,15 +168,15 @@ namespace BrariTia.Winform.Managers.Paie
                         var endToEndId = gridView.GetRowCellValue(i, "Reference").ToString();
                         var instdAmt = gridView.GetRowCellValue(i, "Montant").ToString();
                         var bic = gridView.GetRowCellValue(i, "BIC").ToString();
-                        var nm = gridView.GetRowCellValue(i, "Employe").ToString();
-                        var iban = gridView.GetRowCellValue(i, "IBAN").ToString();
+                        var nom = gridView.GetRowCellValue(i, "Employe").ToString();
+                        var ibanCompte = gridView.GetRowCellValue(i, "IBAN").ToString();
                         var ustrd = gridView.GetRowCellValue(i, "Libelle").ToString();
-                        CreateVirementNode(endToEndId, instdAmt, bic, nm, iban, ustrd, xmldoc, PmtInf);
+                        CreateVirementNode(endToEndId, instdAmt, bic, nom, ibanCompte, ustrd, xmldoc, PmtInf);
                     }
                 }
             }
 
-            string outputFolder = "{0}\\{1}\\{2}\\";
+            string outputFolder = "{0}/{1}/{2}/";
             string sepaOutputFolder = ConfigurationManager.AppSettings["SepaOutputFolder"];
             string formatedMonth;
             if (month >= 10)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Net;
 using System.Net.Mail;
@@ -26,9 +27,9 @@ namespace TorlaVex.SI.Tools.Winform.Models
 
                 SmtpClient smtp = new SmtpClient
                 {
-                    Host = "ssl0.ovh.net",
-                    Port = 587,
-                    EnableSsl = true,
+                    Host = ConfigurationManager.AppSettings["SmtpHostAlerte"],
+                    Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]),
+                    EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpEnableSsl"]),
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new NetworkCredential("alerte@mailer.example", "<SMTP_PASSWORD>")
@@ -84,9 +85,9 @@ namespace TorlaVex.SI.Tools.Winform.Models
 
                 SmtpClient smtp = new SmtpClient
                 {
-                    Host = "ex4.mail.ovh.net",
-                    Port = 587,
-                    EnableSsl = true,
+                    Host = ConfigurationManager.AppSettings["SmtpHostGestion"],
+                    Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]),
+                    EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpEnableSsl"]),
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new NetworkCredential("gestion@mailer.example", "<SMTP_PASSWORD>")
@@ -159,9 +160,9 @@ namespace TorlaVex.SI.Tools.Winform.Models
 
                 SmtpClient smtp = new SmtpClient
                 {
-                    Host = "ex4.mail.ovh.net",
-                    Port = 587,
-                    EnableSsl = true,
+                    Host = ConfigurationManager.AppSettings["SmtpHostGestion"],
+                    Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]),
+                    EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpEnableSsl"]),
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new NetworkCredential("gestion@mailer.example", "<SMTP_PASSWORD>")

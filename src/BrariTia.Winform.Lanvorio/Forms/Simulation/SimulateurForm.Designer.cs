@@ -1,20 +1,10 @@
-using DevExpress.XtraBars;
 using DevExpress.Utils;
-using DevExpress.Utils.Menu;
-using DevExpress.Utils.ToolTip;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Helpers;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
-using DevExpress.XtraLayout.Customization;
-using DevExpress.XtraLayout.Helpers;
 using DevExpress.XtraLayout.Utils;
 
 namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
@@ -686,7 +676,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             // NotesCol
             // 
             NotesCol.Caption = "Notes";
-            NotesCol.FieldName = "NoteExterne";
+            NotesCol.FieldName = "Notes";
             NotesCol.MinWidth = 40;
             NotesCol.Name = "NotesCol";
             NotesCol.Width = 150;
@@ -704,7 +694,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             EmailCol.AppearanceHeader.Options.UseTextOptions = true;
             EmailCol.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             EmailCol.Caption = "Email";
-            EmailCol.FieldName = "EmailConsultant";
+            EmailCol.FieldName = "EmailCandidat";
             EmailCol.MinWidth = 40;
             EmailCol.Name = "EmailCol";
             EmailCol.OptionsColumn.AllowEdit = false;

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Linq;
 using System.Xml.Linq;
 using TorlaVex.SI.Tools.Winform.Managers.Database;
+using TorlaVex.SI.Tools.Winform.Proxy.Referentiel;
 using System.Globalization;
 
 namespace TorlaVex.SI.Tools.Winform
@@ -161,7 +162,7 @@ namespace TorlaVex.SI.Tools.Winform
         public XElement creerSepa(Versement ver)
         {
             string dbName = DatabaseHelper.Database.Replace("DB", "").ToLower();
-            string xartePath = Application.StartupPath + $@"\Sepas\sepa_paiements_{dbName}.config";
+            string xartePath = Application.StartupPath + $@"/Sepas/sepa_paiements_{dbName}.config";
 
 
             if (File.Exists(xartePath))
@@ -198,7 +199,7 @@ namespace TorlaVex.SI.Tools.Winform
             try
             {
                 string filename = "sepa_paiement_acompte_" + consultant.NomComplet + " " + ver.DateVersement.Value.Year.ToString() + ver.DateVersement.Value.Month.ToString("00") + " - " + ver.Montant.ToString();
-                string path = @"C:\Users\" + Environment.UserName + @"\Downloads\" + filename + ".xml";
+                string path = @"C:/Users/" + Environment.UserName + @"/Downloads/" + filename + ".xml";
 
                 ver.Sepa.Save(path);
 

@@ -3,23 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using TorlaVex.SI.Tools.Winform.EditForms;
 using TorlaVex.SI.Tools.Winform.Managers.Database;
 using TorlaVex.SI.Tools.Winform.Proxy;
 using BrariTia.Models.Simulation;
 using System.Xml;
 using DevExpress.XtraEditors.Controls;
-using TorlaVex.SI.Tools.Winform.Helpers;
-using TorlaVex.SI.Tools.Winform.Forms.Clients;
-using BrariTia.Models.Entreprise;
-using BrariTia.Models.Affaires;
 using BrariTia.Models.Referentiel;
-using TorlaVex.SI.Tools.Winform.Forms.Config_Wizard;
 using TorlaVex.SI.Tools.Winform.Forms;
-using TorlaVex.SI.Tools.Winform.Enums;
 using DevExpress.XtraGrid.Columns;
-using TorlaVex.SI.Tools.Winform.Forms.Divers;
-using TorlaVex.SI.Tools.Winform.Forms.Factures;
 
 namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 	public partial class SimulateurForm : XtraForm {
@@ -70,6 +61,59 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 			bool exists = simulations_in_grid.Where(s => s.TJM == tjm && s.NbreJours == jours && s.HS25 == hs_25 && s.HS50 == hs_50 && s.BrutMinimum == brut_minimum && s.RepasBrut == repas_brut && s.Mutuelle == mutuelle && s.Navigo == navigo && s.KM == nbre_km && s.Puissance == puissance).Count() > 0;
 			return r && exists;
 		}
+
+		private void save_candidat() {
+			var simulation = ((List<DetailSimulation>)gridControl1.DataSource)?.FirstOrDefault(s => s.IdSimulation == id_simulation);
+			if (simulation == null) {
+				afficher_message("Candidat", "Aucune simulation chargée : double-cliquez sur une simulation ou calculez-en une");
+				return;
+			}
+			lire_candidat(simulation);
+			sauvegarder(simulation);
+		}
+
+		private void sauvegarder(DetailSimulation simulation) {
+			simulation.DateModification = DateTime.Now;
+			simulation.UtilisateurModification = user.Nom;
+			SimulationProxy.update_simulation(simulation);
+		}
+
+		private void lire_candidat(DetailSimulation s) {
+			s.PrenomCandidat = prenomText.Text;
+			s.NomCandidat = nomText.Text;
+			s.EmailCandidat = emailText.Text;
+			s.TelCandidat = telText.Text;
+			s.Provenance = provenanceText.Text;
+			s.EnCopieContratService = copieContratServiceCheckEdit.Checked;
+			s.Notes = notesMmemoEdit.Text;
+			s.Suivi = comboBoxEdit1.Text;
+		}
+
+		private void lire_simulation(DetailSimulation s) {
+			lire_candidat(s);
+			s.TJM = Convert.ToDecimal(tjmText.Text);
+			s.NbreJours = Convert.ToDecimal(joursText.Text);
+			s.HS25 = string.IsNullOrWhiteSpace(hs25Text.Text) ? 0m : Convert.ToDecimal(hs25Text.Text);
+			s.HS50 = string.IsNullOrWhiteSpace(hs50Text.Text) ? 0m : Convert.ToDecimal(hs50Text.Text);
+			s.BrutMinimum = Convert.ToDecimal(brutMinimumTextEdit.Text);
+			s.DateEffet = string.IsNullOrEmpty(dateEffetDateEdit.Text) ? null : dateEffetDateEdit.DateTime;
+			s.DateEffetConfirme = dateMissionConfirmeCheckEdit.Checked;
+			s.RepasBrut = repasBrutCheckEdit.Checked;
+			s.Mutuelle = mutuelleCheckEdit.Checked;
+			s.Navigo = navigoCheckEdit.Checked;
+			s.KM = string.IsNullOrWhiteSpace(nbreKmTextEdit.Text) ? 0m : Convert.ToDecimal(nbreKmTextEdit.Text);
+			s.Puissance = string.IsNullOrWhiteSpace(puissanceCVComboBoxEdit.Text) ? 0m : Convert.ToDecimal(puissanceCVComboBoxEdit.Text);
+		}
+
+		private List<(string, decimal)> valeurs_simulation(DetailSimulation s) => new List<(string, decimal)> {
+			("TJM", s.TJM), ("Jours", s.NbreJours), ("HS 25%", s.HS25 ?? 0), ("HS 50%", s.HS50 ?? 0), ("Brut minimum", s.BrutMinimum),
+			("Nombre de km", s.KM ?? 0), ("Puissance (CV)", s.Puissance ?? 0), ("Brut de base", s.BrutBase), ("Brut heures supp", s.BrutHS25 + s.BrutHS50),
+			("Total brut", s.BrutTotal), ("Charges sociales", s.ChargesSociales), ("Charges patronales", s.ChargesPatronales), ("Net avant impôt", s.NetAvantImpot),
+			("Net imposable", s.NetImposable), ("Frais de transport", s.FraisTransport), ("Frais de repas", s.FraisRepas), ("Coût global", s.CoutGlobal)
+		};
+
+		private string detail_simulation(DetailSimulation s) =>
+			string.Concat(valeurs_simulation(s).Select(v => $"{v.Item1} : {v.Item2:### ##0.##} <br>"));
 
 		private void clear_form() {
 			id_simulation = 0;

@@ -146,7 +146,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
         {
             var nomBase = DatabaseHelper.Database.Replace("DB", "").ToLower();
             var cm = System.Windows.Forms.Application.StartupPath
-                + string.Format("\\Sepas\\sepa_paiements_{0}.config", nomBase);
+                + string.Format("/Sepas/sepa_paiements_{0}.config", nomBase);
             if (File.Exists(cm))
             {
                 var root = XElement.Load(cm);
@@ -211,7 +211,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
         public void sauvegarderSepa(Achat a)
         {
             string nomFichier = "sepa_paiement_frais_" + consultant.NomComplet + " " + a.DateAchat.Year.ToString() + a.DateAchat.Month.ToString("00") + " - " + a.Montant.ToString();
-            var fichier = @"C:\Users\" + Environment.UserName + @"\Downloads\" + nomFichier + @".xml";
+            var fichier = @"C:/Users/" + Environment.UserName + @"/Downloads/" + nomFichier + @".xml";
             a.Sepa.Save(fichier);
             DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
             args.AutoCloseOptions.Delay = 5000;
@@ -224,7 +224,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
         public void initFromExcel()
         {
             RefreshButton.Enabled = false;
-            SLDocument sl = new("C:\\LanvorioTools\\....", "NomFeuille");
+            SLDocument sl = new(System.Configuration.ConfigurationManager.AppSettings["AchatsInputFile"], "NomFeuille");
             SLWorksheetStatistics stats = sl.GetWorksheetStatistics();
             for (int rows = 2; rows <= stats.EndRowIndex; rows++)
             {
