@@ -253,6 +253,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.DataError += Grid_DataError;
                 grid.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(CollectionChangeAction.Refresh, FocusedRowHandle));
                 grid.CurrentCellChanged += (s, e) => FocusRow();
+                grid.Leave += (s, e) => PostRowUpdated(FocusedRowHandle);
                 grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
                 grid.CellContentClick += (s, e) =>
                 {
@@ -405,7 +406,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             UpdateFooter();
         }
 
-        /// <summary>Once an edited row is left, RowUpdated.</summary>
+        /// <summary>Once an edited row is left, or the grid, RowUpdated.</summary>
         private void PostRowUpdated(int rowHandle)
         {
             if (!editedRows.Remove(rowHandle)) return;

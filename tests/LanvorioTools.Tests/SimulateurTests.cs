@@ -104,6 +104,31 @@ namespace LanvorioTools.Tests
         }
 
         [Fact]
+        public void EtatEditedInTheGridIsSavedAndColoured()
+        {
+            var form = Open();
+            Calculer(form, "300", "10");
+            var simulation = Calculer(form, "310", "10");
+            var grid = Ui.Grid(Ui.Field<Control>(form, "gridControl1"));
+            var row = Grid(form).IndexOf(simulation);
+            Ui.Run(() =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells["EtatCol"];
+                grid.BeginEdit(true);
+                ((ComboBox)grid.EditingControl).SelectedItem = "Validé";
+                grid.NotifyCurrentCellDirty(true);
+                grid.EndEdit();
+            });
+            Ui.Select(grid, row == 0 ? 1 : 0);
+            Assert.Equal("Validé", SimulationProxy.get_list_simulation().Single(s => s.IdSimulation == simulation.IdSimulation).Etat);
+
+            var style = new DataGridViewCellFormattingEventArgs(Ui.Run(() => grid.Columns["EtatCol"].Index), row, "Validé", typeof(string), new DataGridViewCellStyle());
+            Ui.Raise(grid, "OnCellFormatting", style);
+            Assert.Equal(System.Drawing.Color.Green, style.CellStyle.BackColor);
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
         public void EnvoyerMailsTheFiguresToTheCandidate()
         {
             var form = Open();
