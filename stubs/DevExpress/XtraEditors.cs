@@ -221,20 +221,13 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButton
     {
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind) { }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
             EditorButtonImageOptions imageOptions, KeyShortcut shortcut, AppearanceObject appearance, AppearanceObject appearanceHovered,
             AppearanceObject appearancePressed, AppearanceObject appearanceDisabled, string toolTip, object tag, object superTip, ToolTipAnchor toolTipAnchor)
         {
-            Kind = kind;
-            Caption = caption;
-            ImageOptions = imageOptions;
         }
-
-        public ButtonPredefines Kind { get; }
-        public string Caption { get; }
-        public EditorButtonImageOptions ImageOptions { get; }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>

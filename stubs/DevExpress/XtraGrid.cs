@@ -170,7 +170,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsBehavior
     {
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
-        public bool Editable { get; set; } = true;
     }
 
     public class GridOptionsSelection
@@ -305,7 +304,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Add(gridColumn);
             }
             grid.MultiSelect = OptionsSelection.MultiSelect;
-            grid.ReadOnly = !OptionsBehavior.Editable;
             grid.AllowUserToAddRows = false;
             newItem = null;
             AddNewItem();
