@@ -304,6 +304,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Add(gridColumn);
             }
             grid.MultiSelect = OptionsSelection.MultiSelect;
+            // In CheckBoxRowSelect a row is selected only when the user ticks it, here its header: focusing a row selects none.
+            grid.SelectionMode = OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.FullRowSelect;
             grid.AllowUserToAddRows = false;
             newItem = null;
             AddNewItem();

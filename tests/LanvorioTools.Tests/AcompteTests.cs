@@ -34,7 +34,7 @@ namespace LanvorioTools.Tests
             row = Ui.Run(() => remboursements.RowCount - 1);
             Ui.Edit(remboursements, row, "MontantRemboursementColumn", "100");
             Ui.Select(remboursements, row + 1);
-            Assert.Equal(solde + 200, form.consultant.Solde);
+            Assert.Equal(solde + 200, Paul().Solde);
             Assert.Contains(RemboursementProxy.get_list_Remboursement_by_consultant(1001), r => r.Montant == 100m);
             Ui.Run(form.Close);
         }

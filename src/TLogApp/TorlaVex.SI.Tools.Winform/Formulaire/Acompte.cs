@@ -79,6 +79,7 @@ namespace TorlaVex.SI.Tools.Winform
 
 
                 calculSomme();
+                ConsultantProxy.update_consultant(consultant);
                 remboursementGridControl.DataSource = RemboursementDS();
                 remboursementGridControl.Refresh();
             }
