@@ -73,25 +73,34 @@ namespace LanvorioTools.Tests
             Ui.Run(form.Close);
         }
 
-        [Fact]
-        public void RefreshImportsThePurchasesOfTheExcelFile()
+        /// <summary>Writes the purchases file that Refresh imports, one row for each of these consultants.</summary>
+        private static void WriteAchatsFile(string libelle, params string[] consultants)
         {
-            var libelle = "Téléphone " + Guid.NewGuid().ToString("N").Substring(0, 6);
             var file = System.Configuration.ConfigurationManager.AppSettings["AchatsInputFile"];
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             using (var workbook = new XLWorkbook())
             {
                 var sheet = workbook.AddWorksheet("NomFeuille");
                 sheet.Cell(1, 1).Value = "Consultant";
-                sheet.Cell(2, 1).Value = "Alice DURAND";
-                sheet.Cell(2, 2).Value = new DateTime(2024, 4, 2);
-                sheet.Cell(2, 3).Value = libelle;
-                sheet.Cell(2, 4).Value = "Acheté";
-                sheet.Cell(2, 5).Value = "Téléphone";
-                sheet.Cell(2, 6).Value = "Remplacement";
-                sheet.Cell(2, 7).Value = 320.5;
+                for (var row = 2; row < consultants.Length + 2; row++)
+                {
+                    sheet.Cell(row, 1).Value = consultants[row - 2];
+                    sheet.Cell(row, 2).Value = new DateTime(2024, 4, 2);
+                    sheet.Cell(row, 3).Value = libelle;
+                    sheet.Cell(row, 4).Value = "Acheté";
+                    sheet.Cell(row, 5).Value = "Téléphone";
+                    sheet.Cell(row, 6).Value = "Remplacement";
+                    sheet.Cell(row, 7).Value = 320.5;
+                }
                 workbook.SaveAs(file);
             }
+        }
+
+        [Fact]
+        public void RefreshImportsThePurchasesOfTheExcelFile()
+        {
+            var libelle = "Téléphone " + Guid.NewGuid().ToString("N").Substring(0, 6);
+            WriteAchatsFile(libelle, "Alice DURAND", "Paul MARTIN");
             AchatProxy.insert_achat(new Achat { IdConsultant = Alice().Id, Libelle = "avant l'import" });
             var form = Open();
             Ui.Run(() => Ui.Call(form, "RefreshButton_Click", form, EventArgs.Empty));
@@ -100,6 +109,17 @@ namespace LanvorioTools.Tests
             Assert.Equal((libelle, "Acheté", "Téléphone", "Remplacement", 320.5m, new DateTime(2024, 4, 2)), (achat.Libelle, achat.Status, achat.Categorie, achat.Commentaire, achat.Montant, achat.DateAchat));
             Assert.Equal("320.50", achat.Sepa.Descendants(Sepa + "InstdAmt").Single().Value);
             Assert.Equal(libelle, Rows(form).First().Libelle);
+            var paul = ConsultantProxy.get_consultant_by_nom_complet("Paul MARTIN");
+            var transfer = AchatProxy.get_list_by_consultant(paul.Id).Single().Sepa.Descendants(Sepa + "CdtTrfTxInf").Single();
+            Assert.Equal(("Paul MARTIN", paul.Iban), (transfer.Element(Sepa + "Cdtr").Value, transfer.Descendants(Sepa + "IBAN").Single().Value));
+
+            // A row of an unknown consultant stops the import, said to the user, before anything is deleted
+            WriteAchatsFile("inconnu", "Personne INCONNUE");
+            lock (Ui.Dialogs) Ui.Dialogs.Clear();
+            Ui.Run(() => Ui.Call(form, "RefreshButton_Click", form, EventArgs.Empty));
+            Assert.Equal(libelle, AchatProxy.get_list_by_consultant(Alice().Id).Single().Libelle);
+            Assert.DoesNotContain(Ui.Dialogs, d => d.Contains("Sauvegarde terminé"));
+            Assert.NotEmpty(Ui.Dialogs);
             Ui.Run(form.Close);
         }
     }

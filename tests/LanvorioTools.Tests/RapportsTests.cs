@@ -70,7 +70,8 @@ namespace LanvorioTools.Tests
             var token = Guid.NewGuid().ToString("N");
             var form = OpenOn(
                 new CompteRendu { Date = DateTime.Today.AddDays(-2), Description = token + " en cours", Entite = "Torlavex", Statut = "En Cours" },
-                new CompteRendu { Date = DateTime.Today.AddDays(-1), Description = token + " termine", Entite = "Lanvorio", Statut = "Terminé" });
+                new CompteRendu { Date = DateTime.Today.AddDays(-1), Description = token + " termine", Entite = "Lanvorio", Statut = "Terminé" },
+                new CompteRendu { Date = DateTime.Today.AddDays(-3), Description = token + " sans statut", Entite = "Torlavex" });
             Click(form, "weeklyButton");
 
             var mail = Mails.Find(m => m.Body.Contains(token));
@@ -79,6 +80,7 @@ namespace LanvorioTools.Tests
             var autres = mail.Body.IndexOf("Les sujets qui n’ont pas encore");
             Assert.InRange(terminés, mail.Body.IndexOf("<b><span style='color:green'>Lanvorio</span></b>"), autres);
             Assert.True(mail.Body.IndexOf("<span style='color:red'>" + token + " en cours") > autres);
+            Assert.True(mail.Body.IndexOf("<span style='color:red'>" + token + " sans statut") > autres);
             Ui.Run(form.Close);
         }
 

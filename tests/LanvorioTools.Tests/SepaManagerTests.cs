@@ -67,6 +67,8 @@ namespace LanvorioTools.Tests
             var rest = XElement.Load(Path.GetFullPath(reste)).Descendants("CdtTrfTxInf").Single();
             Assert.Equal(("SAL-2", "EMPLOYE 2"), (rest.Descendants("EndToEndId").Single().Value, rest.Element("Cdtr").Value));
             Ui.Run(form.Close);
+
+            Assert.Equal("DE LA TOUR", SepaManager.GetUpperText("Marie DE LA TOUR").Trim());
         }
     }
 }

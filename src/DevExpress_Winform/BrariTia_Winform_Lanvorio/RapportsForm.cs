@@ -142,7 +142,7 @@ namespace TorlaVex.SI.Tools.Winform
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -200,7 +200,7 @@ namespace TorlaVex.SI.Tools.Winform
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -244,7 +244,7 @@ namespace TorlaVex.SI.Tools.Winform
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -25,7 +25,7 @@ namespace BrariTia.Winform.Managers.Paie
         {
             string upperText = "";
 
-            foreach (Match match in Regex.Matches(input, @"[A-Z]* "))
+            foreach (Match match in Regex.Matches(input, @"[A-Z]*(?: |$)"))
             {
                 upperText += match.Value;
             }

@@ -32,12 +32,12 @@ namespace TorlaVex.SI.Tools.Winform.Models
                     EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpEnableSsl"]),
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
-                    Credentials = new NetworkCredential("alerte@mailer.example", "<SMTP_PASSWORD>")
+                    Credentials = new NetworkCredential("alerte@mailer.example", ConfigurationManager.AppSettings["SmtpPassword"])
                 };
 
                 smtp.Send(mail);
             }
-            catch (Exception ex) { Console.WriteLine(ex.Message); }
+            catch (Exception ex) { Console.WriteLine(ex.Message); throw; }
         }
 
         public static void SendDailyCompteRenduMail(string[] adresses, string subject, List<CompteRendu> crList)
@@ -90,13 +90,13 @@ namespace TorlaVex.SI.Tools.Winform.Models
                     EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpEnableSsl"]),
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
-                    Credentials = new NetworkCredential("gestion@mailer.example", "<SMTP_PASSWORD>")
+                    Credentials = new NetworkCredential("gestion@mailer.example", ConfigurationManager.AppSettings["SmtpPassword"])
                 };
 
                 smtp.Send(mail);
 
             }
-            catch (Exception ex) { Console.WriteLine(ex.Message); }
+            catch (Exception ex) { Console.WriteLine(ex.Message); throw; }
         }
 
         public static void SendWeeklyCompteRenduMail(string[] adresses, string subject, List<CompteRendu> crList)
@@ -108,7 +108,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
                 //Construction du Body
                 message += "Bonjour, <br>";
                 message += "<br><b><span style='color:green'>Les sujets Terminés/clôturés (LANVORIO)</b> <br>";
-                foreach (CompteRendu c in crList.Where(c=> c.Statut.Equals("Terminé")).ToList())
+                foreach (CompteRendu c in crList.Where(c=> c.Statut == "Terminé").ToList())
                 {
                     if (prevEntite != c.Entite)
                     {
@@ -127,7 +127,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
 
                 message += "<br><b><span style='color:red'>Les sujets qui n’ont pas encore terminés/pas encore (LANVORIO)</span></b> <br>";
                 prevEntite = string.Empty;
-                foreach (CompteRendu c in crList.Where(c => !c.Statut.Equals("Terminé")).ToList())
+                foreach (CompteRendu c in crList.Where(c => c.Statut != "Terminé").ToList())
                 {
                     if (prevEntite != c.Entite)
                     {
@@ -165,13 +165,13 @@ namespace TorlaVex.SI.Tools.Winform.Models
                     EnableSsl = bool.Parse(ConfigurationManager.AppSettings["SmtpEnableSsl"]),
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
-                    Credentials = new NetworkCredential("gestion@mailer.example", "<SMTP_PASSWORD>")
+                    Credentials = new NetworkCredential("gestion@mailer.example", ConfigurationManager.AppSettings["SmtpPassword"])
                 };
 
                 smtp.Send(mail);
 
             }
-            catch (Exception ex) { Console.WriteLine(ex.Message); }
+            catch (Exception ex) { Console.WriteLine(ex.Message); throw; }
         }
     }
 }

@@ -211,7 +211,15 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             var adresses = new[] { testCheckEdit.Checked ? user.Email : simulation.EmailCandidat };
             var message = $"Bonjour {WebUtility.HtmlEncode(simulation.PrenomCandidat)}, <br><br>Voici la simulation de votre salaire mensuel : <br>" + detail_simulation(simulation)
                 + "<br>Cordialement <br>L'équipe Lanvorio <br>";
-            MailHelper.SendMail(adresses, "Simulation de salaire Lanvorio", message);
+            try
+            {
+                MailHelper.SendMail(adresses, "Simulation de salaire Lanvorio", message);
+            }
+            catch (Exception ex)
+            {
+                afficher_message("Erreur", ex.Message);
+                return;
+            }
             if (!testCheckEdit.Checked)
             {
                 simulation.Envoye = true;
@@ -237,7 +245,15 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             var message = $"Bonjour, <br><br>Merci d'initier le contrat de service de {WebUtility.HtmlEncode(simulation.NomCompletCandidat)} ({WebUtility.HtmlEncode(simulation.EmailCandidat)}, {WebUtility.HtmlEncode(simulation.TelCandidat)})"
                 + $", date d'effet {simulation.DateEffet:dd/MM/yyyy}, avec la banque {WebUtility.HtmlEncode(banqueComboBoxEdit.Text)}. <br>" + detail_simulation(simulation)
                 + $"<br>Cordialement <br>{WebUtility.HtmlEncode(user.Nom)} <br>";
-            MailHelper.SendMail(adresses.ToArray(), "Demande de contrat de service - " + simulation.NomCompletCandidat, message);
+            try
+            {
+                MailHelper.SendMail(adresses.ToArray(), "Demande de contrat de service - " + simulation.NomCompletCandidat, message);
+            }
+            catch (Exception ex)
+            {
+                afficher_message("Erreur", ex.Message);
+                return;
+            }
             if (!testCheckEdit.Checked)
             {
                 simulation.Initie = true;

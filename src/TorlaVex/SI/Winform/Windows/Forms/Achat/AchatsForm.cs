@@ -31,7 +31,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
             var achat = (Achat)AchatGridView.GetFocusedRow();
             if (achat.Sepa == null)
             {
-                achat.Sepa = creerSepa(achat);
+                achat.Sepa = creerSepa(achat, consultant);
                 AchatProxy.update_achat(achat);
             }
             sauvegarderSepa(achat);
@@ -43,8 +43,15 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
 
         private void RefreshButton_Click(object sender, EventArgs e)
         {
-            truncateAchatDB();
-            initFromExcel();
+            try
+            {
+                initFromExcel();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return;
+            }
             AchatGridControl.DataSource = AchatDS();
             AchatGridControl.Refresh();
             AchatGridView.BestFitColumns();
@@ -96,7 +103,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -130,7 +137,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
             }
             catch (Exception ex)
             {
-                Console.Write(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -142,7 +149,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
             return blist;
         }
 
-        public XElement creerSepa(Achat a)
+        public XElement creerSepa(Achat a, Consultant consultant)
         {
             var nomBase = DatabaseHelper.Database.Replace("DB", "").ToLower();
             var cm = System.Windows.Forms.Application.StartupPath
@@ -226,10 +233,12 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
             RefreshButton.Enabled = false;
             SLDocument sl = new(System.Configuration.ConfigurationManager.AppSettings["AchatsInputFile"], "NomFeuille");
             SLWorksheetStatistics stats = sl.GetWorksheetStatistics();
+            var achats = new List<Achat>();
             for (int rows = 2; rows <= stats.EndRowIndex; rows++)
             {
                 Achat achat = new();
-                achat.IdConsultant = ConsultantProxy.get_consultant_by_nom_complet(sl.GetCellValueAsString(rows, 1)).Id;
+                var consultantAchat = ConsultantProxy.get_consultant_by_nom_complet(sl.GetCellValueAsString(rows, 1));
+                achat.IdConsultant = consultantAchat.Id;
                 if (!(sl.GetCellValueAsString(rows, 2) == null || String.IsNullOrEmpty(sl.GetCellValueAsString(rows, 2))))
                 {
                     achat.DateAchat = sl.GetCellValueAsDateTime(rows, 2);
@@ -239,10 +248,12 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
                 achat.Categorie = sl.GetCellValueAsString(rows, 5);
                 achat.Commentaire = sl.GetCellValueAsString(rows, 6);
                 achat.Montant = sl.GetCellValueAsDecimal(rows, 7);
-                achat.Sepa = creerSepa(achat);
+                achat.Sepa = creerSepa(achat, consultantAchat);
 
-                AchatProxy.insert_achat(achat);
+                achats.Add(achat);
             }
+            truncateAchatDB();
+            achats.ForEach(a => AchatProxy.insert_achat(a));
             RefreshButton.Enabled = true;
         }
 
