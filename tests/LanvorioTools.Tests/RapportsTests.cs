@@ -85,6 +85,21 @@ namespace LanvorioTools.Tests
         }
 
         [Fact]
+        public void CrDailyAndWeeklyTellAMailThatCannotBeSent()
+        {
+            var token = Guid.NewGuid().ToString("N");
+            var form = OpenOn(new CompteRendu { Date = DateTime.Today, Description = token, AffectedTo = "Claire DUPONT", Statut = "Nouveau" });
+            Ui.WithoutMailServer(() =>
+            {
+                Click(form, "dailyButton");
+                Click(form, "weeklyButton");
+            });
+            Assert.DoesNotContain(Ui.Dialogs, d => d.Contains("envoyé"));
+            Assert.Equal(2, Ui.Dialogs.Count);
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
         public void GridLayoutIsKeptFromOneOpeningToTheNext()
         {
             var form = Open();

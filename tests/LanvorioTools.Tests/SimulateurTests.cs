@@ -146,6 +146,24 @@ namespace LanvorioTools.Tests
         }
 
         [Fact]
+        public void EnvoyerAndInitierTellAMailThatCannotBeSentAndMarkNothing()
+        {
+            var form = Open();
+            var simulation = Calculer(form, "480", "18", Guid.NewGuid().ToString("N") + "@candidats.example");
+            Ui.Select(Ui.Grid(Ui.Field<Control>(form, "gridControl1")), Grid(form).IndexOf(simulation));
+            Ui.WithoutMailServer(() =>
+            {
+                Click(form, "envoyerButton");
+                Click(form, "initierButton");
+            });
+            Assert.All(Ui.Dialogs, d => Assert.StartsWith("Erreur", d.Trim(' ', '|')));
+            Assert.Equal(2, Ui.Dialogs.Count);
+            var saved = SimulationProxy.get_list_simulation().Single(s => s.IdSimulation == simulation.IdSimulation);
+            Assert.False(saved.Envoye || saved.Initie);
+            Ui.Run(form.Close);
+        }
+
+        [Fact]
         public void CalculerWithoutTjmSaysSoAndComputesNothing()
         {
             var form = Open();

@@ -96,6 +96,20 @@ namespace LanvorioTools.Tests
         public static void Raise(Control control, string method, EventArgs e) =>
             Run(() => control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e }));
 
+        /// <summary>Runs an action while the settings point the mails at a port where no server listens.</summary>
+        public static void WithoutMailServer(Action action)
+        {
+            // Mono reads the settings once and keeps them: the port is changed where it keeps them
+            var system = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var configuration = (System.Configuration.Configuration)system.GetType().GetProperty("Configuration", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(system);
+            var smtpPort = configuration.AppSettings.Settings["SmtpPort"];
+            var port = smtpPort.Value;
+            smtpPort.Value = "1";
+            lock (Dialogs) Dialogs.Clear();
+            try { action(); }
+            finally { smtpPort.Value = port; }
+        }
+
         private static void CloseDialogs()
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
