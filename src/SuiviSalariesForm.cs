@@ -23,9 +23,9 @@ namespace BrariTia.Winform
         private static readonly ILog log = LogManager.GetLogger(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType);
 
         private int production = 0;
-        private List<string> conultantsSansProduction;
-        private List<string> conultantsSansFacturation;
-        private List<string> conultantsExlus;
+        private List<string> consultantsSansProduction;
+        private List<string> consultantsSansFacturation;
+        private List<string> consultantsExclus;
         private static readonly Dictionary<int, string> months = new Dictionary<int, string>();
 
         public SuiviSalariesForm()
@@ -54,10 +54,8 @@ namespace BrariTia.Winform
                 months.Add(12, "DECEMBRE");
             }
 
-            var month = 0;
-            var year = 0; ;
-            month = DateTime.Now.AddMonths(-1).Month;
-            year = DateTime.Now.AddMonths(-1).Year;
+            var month = DateTime.Now.AddMonths(-1).Month;
+            var year = DateTime.Now.AddMonths(-1).Year;
 
             monthComboBoxEdit.Text = ((month < 10 ? "0" : "") + month.ToString());
             yearComboBoxEdit.Text = year.ToString();
@@ -68,8 +66,8 @@ namespace BrariTia.Winform
         {
             Stopwatch stopWatch = new Stopwatch();
             stopWatch.Start();
-            var okel = 0;
-            var itemsave = 0;
+            var fichiersTraites = 0;
+            var fichiersEnErreur = 0;
             listBoxControl1.Items.Clear();
             listBoxControl1.Refresh();
             labelControl1.Text = "";
@@ -79,29 +77,29 @@ namespace BrariTia.Winform
             var year = yearComboBoxEdit.Text;
             var monthText = months[Convert.ToInt32(monthComboBoxEdit.Text)];
 
-            conultantsSansFacturation = GetConsultantsSansFacturationFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
-            conultantsSansProduction = GetConsultantsSansProductionFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
-            conultantsExlus = GetConsultantsExlusFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
+            consultantsSansFacturation = GetConsultantsSansFacturationFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
+            consultantsSansProduction = GetConsultantsSansProductionFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
+            consultantsExclus = GetConsultantsExclusFromSociete(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
             production = GetProductionFromTorlavex(monthComboBoxEdit.Text, yearComboBoxEdit.Text);
-            var folders = Directory.GetFiles($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Suivi/{year}/{monthComboBoxEdit.Text}/Normal");
+            var files = Directory.GetFiles($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Suivi/{year}/{monthComboBoxEdit.Text}/Normal");
 
             log.Info($"====== Traitement de la période {Convert.ToInt32(monthComboBoxEdit.Text)}/{year} ======");
 
             progressBarControl1.Properties.Step = 1;
             progressBarControl1.Properties.PercentView = true;
-            progressBarControl1.Properties.Maximum = folders.Count();
+            progressBarControl1.Properties.Maximum = files.Count();
             progressBarControl1.Properties.Minimum = 0;
 
-            foreach (var file in folders)
+            foreach (var file in files)
             {
                 FileInfo fileInfo = new FileInfo(file);
-                var employe = GetEmployeFormFileName(file);
-                if (!file.Contains(".xlsx") || conultantsExlus.Contains(employe.ToLower()))
+                var employe = GetEmployeFromFileName(file);
+                if (!file.Contains(".xlsx") || consultantsExclus.Contains(employe.ToLower()))
                     continue;
                  
                 try
                 {
-                    SLDocument doc = new SLDocument(file, year.ToString());
+                    SLDocument doc = new SLDocument(file, year);
 
                     List<SLDefinedName> definedNames = doc.GetDefinedNames();
                     var colName = GetColName(definedNames, monthText, year);
@@ -109,7 +107,7 @@ namespace BrariTia.Winform
                     {
                         listBoxControl1.Items.Add($"Erreur pour le traitement du consultant {employe} : cellules nommés inexistantes");
                         log.Error($"==> Erreur pour le traitement du consultant {employe} : cellules nommés inexistantes");
-                        itemsave = itemsave + 1;
+                        fichiersEnErreur = fichiersEnErreur + 1;
                         progressBarControl1.PerformStep();
                         progressBarControl1.Update();
                         listBoxControl1.Refresh();
@@ -120,12 +118,12 @@ namespace BrariTia.Winform
                         string sortie_salaire_net = colName + GetRowNumber(definedNames, "SORTIES_SALAIRE_NET");
                         string sortie_charges = colName + GetRowNumber(definedNames, "SORTIES_CHARGES_SOCIALES_PATRONALES");
                         #region Salaire
-                        var salaire = GetSalaireNetFromSilae(employe, monthComboBoxEdit.Text, year.ToString().Substring(2, 2));
+                        var salaire = GetSalaireNetFromSilae(employe, monthComboBoxEdit.Text, year.Substring(2, 2));
                         if (!salaire.ExisteDansSilae)
                         {
                             listBoxControl1.Items.Add($"Erreur pour le traitement du consultant {employe} : inexistant dans silae");
                             log.Error($"==> Erreur pour le traitement du consultant {employe} : inexistant dans silae");
-                            itemsave = itemsave + 1;
+                            fichiersEnErreur = fichiersEnErreur + 1;
                             listBoxControl1.Refresh();
                             continue;
                         }
@@ -153,7 +151,6 @@ namespace BrariTia.Winform
                             var sorties_abondement_csg_crds = colName + GetRowNumber(definedNames, "SORTIES_ABONDEMENT_CSG_CRDS");
                             var sorties_frais_pee_amundi = colName + GetRowNumber(definedNames, "SORTIES_FRAIS_PEE_AMUNDI");
 
-                            decimal interessement = (salaire.TotalBrut / 5) * 0.903m;
                             if (isDigitPresent(sorties_interessement_net))
                             {
                                 doc.SetCellValue(sorties_interessement_net, $"=({salaire.TotalBrut.ToString().Trim().Replace(",", ".")}/5)*(1-9.7%)");
@@ -165,8 +162,6 @@ namespace BrariTia.Winform
                             {
                                 doc.SetCellValue(sorties_interessement_csg_crds, $"=({salaire.TotalBrut.ToString().Trim().Replace(",", ".")}/5)*9.7%");
                             }
-
-                            decimal abondement = (interessement / 10) * 0.903m;
 
                             if (isDigitPresent(sorties_abondement_net))
                             {
@@ -180,8 +175,6 @@ namespace BrariTia.Winform
                                 doc.SetCellValue(sorties_abondement_csg_crds, $"=({sorties_interessement_net}/10)*9.7%");
                             }
 
-                            decimal totaux = abondement + interessement;
-
                             if (isDigitPresent(sorties_frais_pee_amundi))
                             {
                                 doc.SetCellValue(sorties_frais_pee_amundi, $"=({sorties_interessement_net}+{sorties_abondement_net})*0.02");
@@ -190,17 +183,17 @@ namespace BrariTia.Winform
                         #endregion
 
                         #region Production
-                        salaire = GetProductionFromBoondmager(salaire, employe, monthComboBoxEdit.Text, year);
+                        salaire = GetProductionFromBoondmanager(salaire, employe, monthComboBoxEdit.Text, year);
                         var production_CRA = colName + GetRowNumber(definedNames, "CRA_PRODUCTION");
                         var production_realise = colName + GetRowNumber(definedNames, "REPAS_ACQUIS");
                         
-                        if (!conultantsSansProduction.Contains(employe.ToLower()))
+                        if (!consultantsSansProduction.Contains(employe.ToLower()))
                         {
                             if (!salaire.ExisteDansPostProduction)
                             {
                                 listBoxControl1.Items.Add($"Erreur pour le traitement du consultant {employe} : inexistant dans post production");
                                 log.Error($"==> Erreur pour le traitement du consultant {employe} : inexistant dans post production");
-                                itemsave = itemsave + 1;
+                                fichiersEnErreur = fichiersEnErreur + 1;
                                 listBoxControl1.Refresh();
                             }
                             else
@@ -218,7 +211,7 @@ namespace BrariTia.Winform
                         #endregion
 
                         #region Conges
-                        salaire = GetCongesFromBoondmager(salaire, employe, monthComboBoxEdit.Text, year);
+                        salaire = GetCongesFromBoondmanager(salaire, employe, monthComboBoxEdit.Text, year);
 
                         var conge_CRA = colName + GetRowNumber(definedNames, "CRA_CP");
                         var maladie_CRA = colName + GetRowNumber(definedNames, "CRA_MALADIE");
@@ -239,7 +232,7 @@ namespace BrariTia.Winform
                         #endregion Conges
 
                         #region Frais
-                        salaire = GetFraisFromBoondmager(salaire, employe, monthComboBoxEdit.Text, year);
+                        salaire = GetFraisFromBoondmanager(salaire, employe, monthComboBoxEdit.Text, year);
 
                         var production_KM = colName + GetRowNumber(definedNames, "NOMBRE_KM");
                         var frais_KM = colName + GetRowNumber(definedNames, "FRAIS_KM");
@@ -268,7 +261,7 @@ namespace BrariTia.Winform
                         var total_sortie = GetRowNumber(definedNames, "TOTAL_SORTIES");
                         var repas_solde = GetRowNumber(definedNames, "REPAS_SOLDE");
                         var solde = GetRowNumber(definedNames, "SOLDE");
-                        var entrea_facture = GetRowNumber(definedNames, "ENTREES_FACTURE");
+                        var entree_facture = GetRowNumber(definedNames, "ENTREES_FACTURE");
 
                         if (!string.IsNullOrEmpty(repas_solde))
                             doc.CopyCell(GetPrecedentColName(colName) + repas_solde, colName + repas_solde);
@@ -278,8 +271,8 @@ namespace BrariTia.Winform
                             doc.CopyCell(GetPrecedentColName(colName) + total_sortie, colName + total_sortie);
                         if (!string.IsNullOrEmpty(solde))
                             doc.CopyCell(GetPrecedentColName(colName) + solde, colName + solde);
-                        if (!string.IsNullOrEmpty(entrea_facture))
-                            doc.CopyCell(GetPrecedentColName(colName) + entrea_facture, colName + entrea_facture);
+                        if (!string.IsNullOrEmpty(entree_facture))
+                            doc.CopyCell(GetPrecedentColName(colName) + entree_facture, colName + entree_facture);
                         #endregion
 
                         var facturation = colName + GetRowNumber(definedNames, "ENTREES_FACTURE");
@@ -294,8 +287,8 @@ namespace BrariTia.Winform
                         }
 
                         if (!fileInfo.Name.StartsWith("Forfait") 
-                            && !conultantsSansProduction.Contains(employe.ToLower()) 
-                            && !conultantsSansFacturation.Contains(employe.ToLower()) 
+                            && !consultantsSansProduction.Contains(employe.ToLower()) 
+                            && !consultantsSansFacturation.Contains(employe.ToLower()) 
                             && !IsCheckedFacturation(file, salaire, employe, monthComboBoxEdit.Text, year))
                         {
                             listBoxControl1.Items.Add($"Erreur pour le traitement du consultant {employe} : différence de facturation du au paramétrage ou une astreinte");
@@ -306,24 +299,23 @@ namespace BrariTia.Winform
                             doc.Save();
                         }
                         
-                        okel++;
+                        fichiersTraites++;
 
                         progressBarControl1.PerformStep();
                         progressBarControl1.Update();
-                        var messages = "";
-                        var tt = "";
-                        messages = $" => [Repas : {salaire.IndemniteRepas},Production : {salaire.Production},Congés : {salaire.CP + salaire.Maladie},Salaire Net : {salaire.NetAvantImpot}]";
-                        if (!conultantsSansProduction.Contains(salaire.Employe.ToLower()) && salaire.Production + salaire.CP + salaire.Maladie != production)
+                        var erreursCellules = "";
+                        var messages = $" => [Repas : {salaire.IndemniteRepas},Production : {salaire.Production},Congés : {salaire.CP + salaire.Maladie},Salaire Net : {salaire.NetAvantImpot}]";
+                        if (!consultantsSansProduction.Contains(salaire.Employe.ToLower()) && salaire.Production + salaire.CP + salaire.Maladie != production)
                         {
                             messages = $"{messages} Erreur production incohérente";
                         }
                         if (fileInfo.Name.StartsWith("Suivi"))
                         {
 
-                            tt = CheckCellules(definedNames, salaire);
+                            erreursCellules = CheckCellules(definedNames, salaire);
                         }
 
-                        listBoxControl1.Items.Add($"Traitement du consultant {employe} {messages} {tt}");
+                        listBoxControl1.Items.Add($"Traitement du consultant {employe} {messages} {erreursCellules}");
                         listBoxControl1.Refresh();
                     }
                 }
@@ -333,23 +325,23 @@ namespace BrariTia.Winform
                     listBoxControl1.Items.Add($"Erreur pour le traitement du consultant {employe} : autres");
                     log.Error($"==> Erreur pour le traitement du consultant {employe} : autres");
                     labelControl1.Text = ex.Message;
-                    itemsave = itemsave + 1;
+                    fichiersEnErreur = fichiersEnErreur + 1;
                     progressBarControl1.PerformStep();
                     progressBarControl1.Update();
                     listBoxControl1.Refresh();
                 }
             }
-            labelControl1.Text = $"{okel} fichiers traités";
-            if (itemsave != 0)
+            labelControl1.Text = $"{fichiersTraites} fichiers traités";
+            if (fichiersEnErreur != 0)
             {
-                labelControl1.Text += $", {itemsave} fichiers en erreurs";
+                labelControl1.Text += $", {fichiersEnErreur} fichiers en erreurs";
             }
             stopWatch.Stop();
             var seconds = stopWatch.ElapsedMilliseconds / 1000;
             labelControl1.Text += $" en {seconds.ToString("###")} secondes";
         }
 
-        private string GetEmployeFormFileName(string file) =>
+        private string GetEmployeFromFileName(string file) =>
             new FileInfo(file).Name.Replace("Suivi ", "").Replace("Forfait ", "").Replace("Fiche ", "").Replace(" (STC)", "").Replace(" (PEE)", "").Replace(".xlsx", "");
 
         private string GetFacturationFormula(string file, string production)
@@ -383,9 +375,9 @@ namespace BrariTia.Winform
             var max = employe.Length;
             foreach (var file in files)
             {
-                var art = GetEmployeFormFileName(file);
-                if (art.Length > max)
-                    max = art.Length;
+                var nom = GetEmployeFromFileName(file);
+                if (nom.Length > max)
+                    max = nom.Length;
             }
             var diff = max - employe.Length;
             for (int i = 0; i < diff; i++)
@@ -419,7 +411,7 @@ namespace BrariTia.Winform
             {
                 message += "CRA_PRODUCTION, ";
             }
-            if (!conultantsSansProduction.Contains(sal.Employe.ToLower()) && string.IsNullOrEmpty(GetRowNumber(names, "ENTREES_FACTURE")))
+            if (!consultantsSansProduction.Contains(sal.Employe.ToLower()) && string.IsNullOrEmpty(GetRowNumber(names, "ENTREES_FACTURE")))
             {
                 message += "ENTREES_FACTURE, ";
             }
@@ -487,7 +479,7 @@ namespace BrariTia.Winform
             SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Silae/{DatabaseHelper.Database.Replace("DB","").ToUpper()}_RECAPITULATIF_DE_PAIE_{month}{year}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
-            bool okel = false;
+            bool trouve = false;
             var startCol = 0;
             var startRow = 3;
 
@@ -498,15 +490,15 @@ namespace BrariTia.Winform
                 {
                     if (employeTrouve.Contains(part.ToLower()))
                     {
-                        okel = true;
+                        trouve = true;
                     } else
                     {
-                        okel = false;
+                        trouve = false;
                         break;
                     }
                 }
 
-                if (okel)
+                if (trouve)
                 {
                     startCol = i;
                     startRow = 3;
@@ -514,7 +506,7 @@ namespace BrariTia.Winform
                 }
             }
 
-            if (!okel)
+            if (!trouve)
             {
                 return new SalaireSuivi
                 {
@@ -536,33 +528,33 @@ namespace BrariTia.Winform
 
             for (int i = startRow + 1; i < startRow + 120; i++)
             {
-                var color = doc.GetCellValueAsString((i), 2).ToLower();
-                if (color.ToLower().Equals("salaire brut") && salaireBrut == 0)
+                var libelle = doc.GetCellValueAsString((i), 2).ToLower();
+                if (libelle.ToLower().Equals("salaire brut") && salaireBrut == 0)
                 {
                     salaireBrut = i;
                 }
 
-                if (color.ToLower().Equals("total des retenues") && totalDesRetenues == 0)
+                if (libelle.ToLower().Equals("total des retenues") && totalDesRetenues == 0)
                 {
                     totalDesRetenues = i;
                 }
 
-                if (color.ToLower().Equals("net à payer avant impôt sur le revenu") && netAvantRevenu == 0)
+                if (libelle.ToLower().Equals("net à payer avant impôt sur le revenu") && netAvantRevenu == 0)
                 {
                     netAvantRevenu = i;
                 }
 
-                if (color.ToLower().Equals("indemnité de repas hors entreprise") && indemniteRepas == 0)
+                if (libelle.ToLower().Equals("indemnité de repas hors entreprise") && indemniteRepas == 0)
                 {
                     indemniteRepas = i;
                 }
 
-                if (color.ToLower().Equals("indemnité de repas (non imposable)") && indemniteRepas2 == 0)
+                if (libelle.ToLower().Equals("indemnité de repas (non imposable)") && indemniteRepas2 == 0)
                 {
                     indemniteRepas2 = i;
                 }
 
-                if (color.ToLower().Contains("indemnité de repas / dépl. professionnels") && indemniteRepas3 == 0)
+                if (libelle.ToLower().Contains("indemnité de repas / dépl. professionnels") && indemniteRepas3 == 0)
                 {
                     indemniteRepas3 = i;
                 }
@@ -591,12 +583,12 @@ namespace BrariTia.Winform
             return employeSilae;
         }
 
-        private SalaireSuivi GetProductionFromBoondmager(SalaireSuivi sal, string employe, string month, string year)
+        private SalaireSuivi GetProductionFromBoondmanager(SalaireSuivi sal, string employe, string month, string year)
         {
             SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Boondmanager/Post Production/postproduction_{year}-{month}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
-            bool okel = false;
+            bool trouve = false;
             var rowIndex = 0;
 
             for (int i = 1; i <= stats.EndRowIndex; i++)
@@ -606,23 +598,23 @@ namespace BrariTia.Winform
                 {
                     if (employeTrouve.Contains(part.ToLower()))
                     {
-                        okel = true;
+                        trouve = true;
                     }
                     else
                     {
-                        okel = false;
+                        trouve = false;
                         break;
                     }
                 }
 
-                if (okel)
+                if (trouve)
                 {
                     rowIndex = i;
                     break;
                 }
             }
 
-            if (!okel)
+            if (!trouve)
             {
                 sal.ExisteDansPostProduction = false;
                 return sal;
@@ -635,12 +627,12 @@ namespace BrariTia.Winform
             return sal;
         }
 
-        private SalaireSuivi GetFraisFromBoondmager(SalaireSuivi sal, string employe, string month, string year)
+        private SalaireSuivi GetFraisFromBoondmanager(SalaireSuivi sal, string employe, string month, string year)
         {
             SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Boondmanager/Frais/frais_{year}-{month}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
-            bool okel = false;
+            bool trouve = false;
 
             for (int i = 1; i <= stats.EndRowIndex; i++)
             {
@@ -649,16 +641,16 @@ namespace BrariTia.Winform
                 {
                     if (employeTrouve.Contains(part.ToLower()))
                     {
-                        okel = true;
+                        trouve = true;
                     }
                     else
                     {
-                        okel = false;
+                        trouve = false;
                         break;
                     }
                 }
 
-                if (okel)
+                if (trouve)
                 {
                     sal.ExisteDansFrais = true;
                     if (doc.GetCellValueAsString("J" + i.ToString()).Equals("Frais kilométrique") || doc.GetCellValueAsString("J" + i.ToString()).Equals("Régularisation"))
@@ -679,12 +671,12 @@ namespace BrariTia.Winform
             return sal;
         }
 
-        private SalaireSuivi GetCongesFromBoondmager(SalaireSuivi sal, string employe, string month, string year)
+        private SalaireSuivi GetCongesFromBoondmanager(SalaireSuivi sal, string employe, string month, string year)
         {
             SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/Boondmanager/Conges/absences_{year}-{month}.xlsx", "Table 1");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
-            bool okel = false;
+            bool trouve = false;
 
             for (int i = 1; i <= stats.EndRowIndex; i++)
             {
@@ -693,16 +685,16 @@ namespace BrariTia.Winform
                 {
                     if (employeTrouve.Contains(part.ToLower()))
                     {
-                        okel = true;
+                        trouve = true;
                     }
                     else
                     {
-                        okel = false;
+                        trouve = false;
                         break;
                     }
                 }
 
-                if (okel)
+                if (trouve)
                 {
                     sal.ExisteDansConges = true;
                     if (doc.GetCellValueAsString("H" + i.ToString()).Equals("CP"))
@@ -724,7 +716,7 @@ namespace BrariTia.Winform
             SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "tjm");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
 
-            bool okel = false;
+            bool trouve = false;
             var rowIndex = 0;
 
             for (int i = 1; i <= stats.EndRowIndex; i++)
@@ -734,23 +726,23 @@ namespace BrariTia.Winform
                 {
                     if (employeTrouve.Contains(part.ToLower()))
                     {
-                        okel = true;
+                        trouve = true;
                     }
                     else
                     {
-                        okel = false;
+                        trouve = false;
                         break;
                     }
                 }
 
-                if (okel)
+                if (trouve)
                 {
                     rowIndex = i;
                     break;
                 }
             }
 
-            if (!okel)
+            if (!trouve)
             {
                 sal.ExisteDansTjms = false;
                 return sal;
@@ -817,7 +809,7 @@ namespace BrariTia.Winform
             return -1;
         }
 
-        private List<string> GetConsultantsExlusFromSociete(string month, string year)
+        private List<string> GetConsultantsExclusFromSociete(string month, string year)
         {
             SLDocument doc = new SLDocument($"{ConfigurationProxy.Value("Main", "ToolsFolder")}/Data/Extractions/{yearComboBoxEdit.Text}/{DatabaseHelper.Database.Replace("DB", "")}/params_{year}-{month}.xlsx", "manuel");
             SLWorksheetStatistics stats = doc.GetWorksheetStatistics();
@@ -852,19 +844,19 @@ namespace BrariTia.Winform
             var month = monthComboBoxEdit.Text;
 
             var mainFolder = string.Format("{0}/{1}/{2}", ConfigurationManager.AppSettings["SuiviInputFolder"], year, month);
-            var folders = Directory.GetFiles(mainFolder, "*", SearchOption.AllDirectories);
+            var files = Directory.GetFiles(mainFolder, "*", SearchOption.AllDirectories);
 
-            foreach (var folder in folders)
+            foreach (var file in files)
             {
-                if (folder.Contains("Forfait") || folder.Contains("Fiche") || !folder.Contains(".xlsx"))
+                if (file.Contains("Forfait") || file.Contains("Fiche") || !file.Contains(".xlsx"))
                     continue;
 
-                SLDocument doc = new SLDocument(folder, "Synthése");
+                SLDocument doc = new SLDocument(file, "Synthése");
 
                 var soldeCumul = doc.GetCellValueAsDecimal("C3");
                 var totalConge = doc.GetCellValueAsDecimal("C4");
 
-                var employe = folder.Substring((folder.IndexOf("Suivi ")), folder.Length - (folder.IndexOf("Suivi "))).Replace("Suivi ", "").Replace(".xlsx", "");
+                var employe = file.Substring((file.IndexOf("Suivi ")), file.Length - (file.IndexOf("Suivi "))).Replace("Suivi ", "").Replace(".xlsx", "");
 
                 results.Add(new DetailSuivi
                 {
