@@ -131,7 +131,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             emailText = new DevExpress.XtraEditors.TextEdit();
             nomText = new DevExpress.XtraEditors.TextEdit();
             prenomText = new DevExpress.XtraEditors.TextEdit();
-            notesMmemoEdit = new DevExpress.XtraEditors.MemoEdit();
+            notesMemoEdit = new DevExpress.XtraEditors.MemoEdit();
             banqueComboBoxEdit = new DevExpress.XtraEditors.ComboBoxEdit();
             copieContratServiceCheckEdit = new DevExpress.XtraEditors.CheckEdit();
             comboBoxEdit1 = new DevExpress.XtraEditors.ComboBoxEdit();
@@ -264,7 +264,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             ((System.ComponentModel.ISupportInitialize)(emailText.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(nomText.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(prenomText.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(notesMmemoEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(notesMemoEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(banqueComboBoxEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(copieContratServiceCheckEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(comboBoxEdit1.Properties)).BeginInit();
@@ -1578,7 +1578,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             layoutControl2.Controls.Add(emailText);
             layoutControl2.Controls.Add(nomText);
             layoutControl2.Controls.Add(prenomText);
-            layoutControl2.Controls.Add(notesMmemoEdit);
+            layoutControl2.Controls.Add(notesMemoEdit);
             layoutControl2.Controls.Add(banqueComboBoxEdit);
             layoutControl2.Controls.Add(copieContratServiceCheckEdit);
             layoutControl2.Controls.Add(comboBoxEdit1);
@@ -1635,13 +1635,13 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             prenomText.StyleController = layoutControl2;
             prenomText.TabIndex = 4;
             // 
-            // notesMmemoEdit
+            // notesMemoEdit
             // 
-            notesMmemoEdit.Location = new System.Drawing.Point(123, 258);
-            notesMmemoEdit.Name = "notesMmemoEdit";
-            notesMmemoEdit.Size = new System.Drawing.Size(795, 202);
-            notesMmemoEdit.StyleController = layoutControl2;
-            notesMmemoEdit.TabIndex = 9;
+            notesMemoEdit.Location = new System.Drawing.Point(123, 258);
+            notesMemoEdit.Name = "notesMemoEdit";
+            notesMemoEdit.Size = new System.Drawing.Size(795, 202);
+            notesMemoEdit.StyleController = layoutControl2;
+            notesMemoEdit.TabIndex = 9;
             // 
             // banqueComboBoxEdit
             // 
@@ -1723,7 +1723,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             // 
             // layoutControlItem27
             // 
-            layoutControlItem27.Control = notesMmemoEdit;
+            layoutControlItem27.Control = notesMemoEdit;
             layoutControlItem27.Location = new System.Drawing.Point(0, 246);
             layoutControlItem27.MinSize = new System.Drawing.Size(135, 40);
             layoutControlItem27.Name = "layoutControlItem27";
@@ -2268,7 +2268,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             ((System.ComponentModel.ISupportInitialize)(emailText.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(nomText.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(prenomText.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(notesMmemoEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(notesMemoEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(banqueComboBoxEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(copieContratServiceCheckEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(comboBoxEdit1.Properties)).EndInit();

@@ -37,7 +37,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
                  telText.Text = detailSimulation.TelCandidat;
                  provenanceText.Text = detailSimulation.Provenance;
                  copieContratServiceCheckEdit.Checked = detailSimulation.EnCopieContratService;
-                 notesMmemoEdit.Text = detailSimulation.Notes;
+                 notesMemoEdit.Text = detailSimulation.Notes;
                  comboBoxEdit1.Text = detailSimulation.Suivi;
                  tjmText.Text = detailSimulation.TJM.ToString("######.##");
                  joursText.Text = detailSimulation.NbreJours.ToString("######.##");
@@ -149,7 +149,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
                     simulation.UtilisateurCreation = user.Nom;
                     id_simulation = SimulationProxy.insert_simulation(simulation);
                 }
-                reresh_grid_from_database();
+                refresh_grid_from_database();
             }
             catch (Exception ex)
             {
@@ -225,7 +225,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
                 simulation.Envoye = true;
                 sauvegarder(simulation);
             }
-            reresh_grid_from_database();
+            refresh_grid_from_database();
             afficher_message("Simulation", "Simulation envoyée à " + string.Join(", ", adresses));
         }
 
@@ -259,7 +259,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
                 simulation.Initie = true;
                 sauvegarder(simulation);
             }
-            reresh_grid_from_database();
+            refresh_grid_from_database();
             afficher_message("Contrat de service", "Demande envoyée à " + string.Join(", ", adresses));
         }
 
@@ -273,7 +273,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             }
             simulation.Traite = true;
             sauvegarder(simulation);
-            reresh_grid_from_database();
+            refresh_grid_from_database();
         }
 
         private void genererButton_Click(object sender, EventArgs e)
@@ -351,7 +351,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
             
             this.Text = this.Text + " " + DatabaseHelper.Database.Replace("DB","").ToUpper().ToString();
 
-            reresh_grid_from_database();
+            refresh_grid_from_database();
 
             clear_form();
             if(File.Exists("C:/LanvorioTools/Filtres/filtre_simulations.xml"))
@@ -368,7 +368,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
         private void saveCandidatButton_Click(object sender, EventArgs e)
         {
             save_candidat();
-            reresh_grid_from_database();
+            refresh_grid_from_database();
         }
 
         #region Code généré 

@@ -30,7 +30,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 			InitializeComponent();
 		}
 
-		private void reresh_grid_from_database() {
+		private void refresh_grid_from_database() {
 			var list = SimulationProxy.get_list_simulation();
 			
 			gridControl1.DataSource = list;
@@ -85,7 +85,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 			s.TelCandidat = telText.Text;
 			s.Provenance = provenanceText.Text;
 			s.EnCopieContratService = copieContratServiceCheckEdit.Checked;
-			s.Notes = notesMmemoEdit.Text;
+			s.Notes = notesMemoEdit.Text;
 			s.Suivi = comboBoxEdit1.Text;
 		}
 
@@ -123,7 +123,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 			emailText.Text = string.Empty;
 			telText.Text = string.Empty;
 			provenanceText.Text = string.Empty;
-			notesMmemoEdit.Text = string.Empty;
+			notesMemoEdit.Text = string.Empty;
 			comboBoxEdit1.Text = "Suivi";
 
 			tjmText.Text = string.Empty;
@@ -164,9 +164,9 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 
 		private decimal calculer_frais_transport(int nbcv, decimal nbkm, decimal nbjours, bool fraiskm) 
 		{
-			decimal r = nbkm * nbjours; 
-			decimal q = r * 12;
-			decimal s = 0;
+			decimal kmMois = nbkm * nbjours; 
+			decimal kmAnnee = kmMois * 12;
+			decimal frais = 0;
 
 			if (fraiskm) {
 				XmlDocument xmlDoc = new XmlDocument();
@@ -177,17 +177,17 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 					foreach (XmlNode childnode in childnodes) {
 						if (childnode.InnerText.Equals(nbcv.ToString())) {
 
-							if (q <= 5000) {
-								s = r * Convert.ToDecimal(childnode.Attributes["moins5000km"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat);
-							} else if (q > 5000 && q <= 20000) {
-								s = r * Convert.ToDecimal(childnode.Attributes["superieur5000km"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat) + (Convert.ToDecimal(childnode.Attributes["fixe"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat) / 12);
-							} else if (q > 20000) {
-								s = r * Convert.ToDecimal(childnode.Attributes["superieur20000km"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat);
+							if (kmAnnee <= 5000) {
+								frais = kmMois * Convert.ToDecimal(childnode.Attributes["moins5000km"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat);
+							} else if (kmAnnee > 5000 && kmAnnee <= 20000) {
+								frais = kmMois * Convert.ToDecimal(childnode.Attributes["superieur5000km"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat) + (Convert.ToDecimal(childnode.Attributes["fixe"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat) / 12);
+							} else if (kmAnnee > 20000) {
+								frais = kmMois * Convert.ToDecimal(childnode.Attributes["superieur20000km"]?.InnerText, System.Globalization.CultureInfo.GetCultureInfo("en-GB").NumberFormat);
 							}
 						}
 					}
 				}
-				return s;
+				return frais;
 			}
 
 			//Frais NO KM
@@ -322,22 +322,22 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 			plafond = (hs25s + hs50s) * 1.5m;
 			if (DatabaseHelper.Database == "TorlaVexDB") plafond = 0.0m;
 			//Calcul du net à percevoir mensuellement			
-			DetailSimulation e = new DetailSimulation();
-			e.ChargesSociales = Math.Round(chargesSociales, 2);
-			e.ChargesPatronales = Math.Round(chargesPatronales - plafond, 2);
-			e.NetAvantImpot = Math.Round(brutTotal - chargesSociales + abattement + fraisTransport, 2);
+			DetailSimulation simulation = new DetailSimulation();
+			simulation.ChargesSociales = Math.Round(chargesSociales, 2);
+			simulation.ChargesPatronales = Math.Round(chargesPatronales - plafond, 2);
+			simulation.NetAvantImpot = Math.Round(brutTotal - chargesSociales + abattement + fraisTransport, 2);
 
 			if (!repasBrutCheckEdit.Checked || !string.IsNullOrEmpty(fraisGrandDeplacementTextEdit.Text)) {
-				e.NetAvantImpot += indemnite; //Soit le montant des frais de repas en petit déplacement, soit le montant des frais de repas/hôtels sur un grand déplacement et qui sont encodés pas le user
+				simulation.NetAvantImpot += indemnite; //Soit le montant des frais de repas en petit déplacement, soit le montant des frais de repas/hôtels sur un grand déplacement et qui sont encodés pas le user
 			}
 
 			if (!string.IsNullOrEmpty(fraisTeleTravailTextEdit.Text)) {				
-				e.NetAvantImpot += fraisTeleTravail;
+				simulation.NetAvantImpot += fraisTeleTravail;
 			}
 
 			//Coût global = net avant impôt + charges sociales + charges patronales
-			e.CoutGlobal = Math.Round(e.NetAvantImpot + e.ChargesSociales + e.ChargesPatronales, 2);
-			e.NetImposable = Math.Round(
+			simulation.CoutGlobal = Math.Round(simulation.NetAvantImpot + simulation.ChargesSociales + simulation.ChargesPatronales, 2);
+			simulation.NetImposable = Math.Round(
 				brutTotal +
 				(brutTotal / 5.0m) +
 				montantCotMutuelle +
@@ -346,40 +346,40 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 				(brutTotal - brutBase), 2
 				);
 
-			e.BrutBase = Math.Round(brutBase, 2);
-			e.BrutHS25 = Math.Round(brut_hs_25s, 2);
-			e.BrutHS50 = Math.Round(brut_hs_50s, 2);
+			simulation.BrutBase = Math.Round(brutBase, 2);
+			simulation.BrutHS25 = Math.Round(brut_hs_25s, 2);
+			simulation.BrutHS50 = Math.Round(brut_hs_50s, 2);
 
-			e.FraisRepas = Math.Round(indemnite, 2);//On prend le montant de l'indémnité variable dépendant des jours du mois de la mission du freelance
+			simulation.FraisRepas = Math.Round(indemnite, 2);//On prend le montant de l'indémnité variable dépendant des jours du mois de la mission du freelance
 
-			e.BrutTotal = Math.Round(e.BrutBase + e.BrutHS25 + e.BrutHS50, 2);
-			e.FraisTransport = Math.Round(fraisTransport, 2);
+			simulation.BrutTotal = Math.Round(simulation.BrutBase + simulation.BrutHS25 + simulation.BrutHS50, 2);
+			simulation.FraisTransport = Math.Round(fraisTransport, 2);
 
 			//Simulation/etat de la simulation
-			e.Etat = "Brouillon";
-			return e;
+			simulation.Etat = "Brouillon";
+			return simulation;
 		}
 
 		private decimal calculer_taux_moyen_effectif_cotisations(decimal brutTotal) 
 		{
-			decimal s = (pmss * 0.069m);
-			decimal r = (brutTotal * 0.004m);
-			decimal t = (pmss * 0.0315m);
-			decimal u = (pmss * 0.0086m);
-			decimal v = ((brutTotal - pmss) * 0.0864m);
-			decimal x = ((brutTotal - pmss) * 0.0108m);
+			decimal vieillessePlafonnee = (pmss * 0.069m);
+			decimal vieillesseDeplafonnee = (brutTotal * 0.004m);
+			decimal retraiteT1 = (pmss * 0.0315m);
+			decimal cegT1 = (pmss * 0.0086m);
+			decimal retraiteT2 = ((brutTotal - pmss) * 0.0864m);
+			decimal cegT2 = ((brutTotal - pmss) * 0.0108m);
 
 			if (brutTotal < pmss) {
-				v = 0m;
-				x = 0m;
+				retraiteT2 = 0m;
+				cegT2 = 0m;
 			}
 
-			decimal five = Math.Round(Math.Round(r + s + t + u + v + x, 2) / Math.Round(brutTotal, 2) * 100, 2);
-			if (five > 11.31m) { //taux previs : 11.31
-				five = 11.31m;
+			decimal taux = Math.Round(Math.Round(vieillesseDeplafonnee + vieillessePlafonnee + retraiteT1 + cegT1 + retraiteT2 + cegT2, 2) / Math.Round(brutTotal, 2) * 100, 2);
+			if (taux > 11.31m) { //taux previs : 11.31
+				taux = 11.31m;
 			}
 
-			return five;
+			return taux;
 		}
 
 		private System.ComponentModel.IContainer components;
@@ -474,7 +474,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem28;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem29;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem30;
-		private DevExpress.XtraEditors.MemoEdit notesMmemoEdit;
+		private DevExpress.XtraEditors.MemoEdit notesMemoEdit;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem27;
 		private DevExpress.XtraEditors.SimpleButton envoyerButton;
 		private DevExpress.XtraLayout.LayoutControlItem layoutControlItem19;
