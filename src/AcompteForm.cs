@@ -34,8 +34,7 @@ namespace TorlaVex.SI.Tools.Winform
         {
             try
             {
-                Versement versement = new Versement();
-                versement = (Versement)e.Row;
+                Versement versement = (Versement)e.Row;
                 if (versement.IdVersement == 0)
                 {
                     versement.MatriculeConsultant = consultant.Matricule;
@@ -66,8 +65,7 @@ namespace TorlaVex.SI.Tools.Winform
         {
             try
             {
-                Remboursement remboursement = new Remboursement();
-                remboursement = (Remboursement)e.Row;
+                Remboursement remboursement = (Remboursement)e.Row;
 
                 if (remboursement.IdRemboursement == 0)
                 {
@@ -163,26 +161,26 @@ namespace TorlaVex.SI.Tools.Winform
         public XElement creerSepa(Versement ver)
         {
             string dbName = DatabaseHelper.Database.Replace("DB", "").ToLower();
-            string xartePath = Application.StartupPath + $@"/Sepas/sepa_paiements_{dbName}.config";
+            string configPath = Application.StartupPath + $@"/Sepas/sepa_paiements_{dbName}.config";
 
 
-            if (File.Exists(xartePath))
+            if (File.Exists(configPath))
             {
-                XElement element = XElement.Load(xartePath);
-                XNamespace NS = (XNamespace)"urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
+                XElement element = XElement.Load(configPath);
+                XNamespace NS = "urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
 
-                foreach (var ele in element.Elements(NS + "CstmrCdtTrfInitn").Select(item => item))
+                foreach (var ele in element.Elements(NS + "CstmrCdtTrfInitn"))
                 {
-                    string now1 = ver.DateVersement.Value.Year.ToString() + ver.DateVersement.Value.Month.ToString("00") + ver.DateVersement.Value.Day.ToString("00");
-                    string now2 = ver.DateVersement.Value.Year.ToString() + "-" + ver.DateVersement.Value.Month.ToString("00") + "-" + ver.DateVersement.Value.Day.ToString("00");
+                    string dateVersement = ver.DateVersement.Value.Year.ToString() + ver.DateVersement.Value.Month.ToString("00") + ver.DateVersement.Value.Day.ToString("00");
+                    string strDateVersement = ver.DateVersement.Value.Year.ToString() + "-" + ver.DateVersement.Value.Month.ToString("00") + "-" + ver.DateVersement.Value.Day.ToString("00");
 
-                    ele.Element(NS + "GrpHdr").Element(NS + "MsgId").SetValue(now1);
-                    ele.Element(NS + "GrpHdr").Element(NS + "CreDtTm").SetValue(now2 + "T11:43:26");
+                    ele.Element(NS + "GrpHdr").Element(NS + "MsgId").SetValue(dateVersement);
+                    ele.Element(NS + "GrpHdr").Element(NS + "CreDtTm").SetValue(strDateVersement + "T11:43:26");
                     ele.Element(NS + "GrpHdr").Element(NS + "CtrlSum").SetValue(ver.Montant.ToString("0.00", CultureInfo.GetCultureInfo("en-GB")));
 
-                    ele.Element(NS + "PmtInf").Element(NS + "PmtInfId").SetValue(now1 + "-" + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
+                    ele.Element(NS + "PmtInf").Element(NS + "PmtInfId").SetValue(dateVersement + "-" + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString());
                     ele.Element(NS + "PmtInf").Element(NS + "CtrlSum").SetValue(ver.Montant.ToString("0.00", CultureInfo.GetCultureInfo("en-GB")));
-                    ele.Element(NS + "PmtInf").Element(NS + "ReqdExctnDt").SetValue(now2);
+                    ele.Element(NS + "PmtInf").Element(NS + "ReqdExctnDt").SetValue(strDateVersement);
                     ele.Element(NS + "PmtInf").Element(NS + "CdtTrfTxInf").Element(NS + "PmtId").Element(NS + "EndToEndId").SetValue("Acompte " + consultant.Nom + " " + ver.DateVersement.Value.Year.ToString() + ver.DateVersement.Value.Month.ToString("00"));
                     ele.Element(NS + "PmtInf").Element(NS + "CdtTrfTxInf").Element(NS + "Amt").Element(NS + "InstdAmt").SetValue(ver.Montant);
                     ele.Element(NS + "PmtInf").Element(NS + "CdtTrfTxInf").Element(NS + "CdtrAgt").Element(NS + "FinInstnId").Element(NS + "BIC").SetValue(consultant.Bic ?? "");

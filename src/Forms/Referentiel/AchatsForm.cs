@@ -1,7 +1,6 @@
 using BrariTia.Models.Referentiel;
 using System.Xml.Linq;
 using TorlaVex.SI.Tools.Winform.Proxy.Referentiel;
-using TorlaVex.SI.Tools.Winform.Proxy.Referentiel;
 using SpreadsheetLight;
 using System.ComponentModel;
 using TorlaVex.SI.Tools.Winform.Managers.Database;
@@ -152,11 +151,11 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
         public XElement creerSepa(Achat a, Consultant consultant)
         {
             var nomBase = DatabaseHelper.Database.Replace("DB", "").ToLower();
-            var cm = System.Windows.Forms.Application.StartupPath
+            var cheminConfig = System.Windows.Forms.Application.StartupPath
                 + string.Format("/Sepas/sepa_paiements_{0}.config", nomBase);
-            if (File.Exists(cm))
+            if (File.Exists(cheminConfig))
             {
-                var root = XElement.Load(cm);
+                var root = XElement.Load(cheminConfig);
                 XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
                 IEnumerable<XElement> factures =
                     from item in root.Elements(ns + "CstmrCdtTrfInitn")

@@ -202,13 +202,13 @@ namespace BrariTia.Winform.Managers.Paie
 
         private static XmlDocument CreateVirementNode(string endToEndId, string instdAmt, string bic, string nm, string iban, string ustrd, XmlDocument xmldoc, XmlNode root)
         {
-            XmlNode DataSet = xmldoc.CreateNode(XmlNodeType.Element, "CdtTrfTxInf", null);
+            XmlNode CdtTrfTxInf = xmldoc.CreateNode(XmlNodeType.Element, "CdtTrfTxInf", null);
 
             XmlNode PmtId_2 = xmldoc.CreateNode(XmlNodeType.Element, "PmtId", null);
             XmlNode end2end_Id = xmldoc.CreateNode(XmlNodeType.Element, "EndToEndId", null);
             end2end_Id.InnerText = endToEndId;
             PmtId_2.AppendChild(end2end_Id);
-            DataSet.AppendChild(PmtId_2);
+            CdtTrfTxInf.AppendChild(PmtId_2);
 
             XmlNode Amount = xmldoc.CreateNode(XmlNodeType.Element, "Amt", null);
             XmlNode InstdAmt = xmldoc.CreateNode(XmlNodeType.Element, "InstdAmt", null);
@@ -217,7 +217,7 @@ namespace BrariTia.Winform.Managers.Paie
             InstdAmt.Attributes.SetNamedItem(CcyAtt);
             InstdAmt.InnerText = Convert.ToDecimal(instdAmt).ToString(CultureInfo.CreateSpecificCulture("en-GB"));
             Amount.AppendChild(InstdAmt);
-            DataSet.AppendChild(Amount);
+            CdtTrfTxInf.AppendChild(Amount);
 
             XmlNode CdtrAgent = xmldoc.CreateNode(XmlNodeType.Element, "CdtrAgt", null);
             XmlNode FinInstnId_2 = xmldoc.CreateNode(XmlNodeType.Element, "FinInstnId", null);
@@ -225,13 +225,13 @@ namespace BrariTia.Winform.Managers.Paie
             BIC_2.InnerText = bic;
             FinInstnId_2.AppendChild(BIC_2);
             CdtrAgent.AppendChild(FinInstnId_2);
-            DataSet.AppendChild(CdtrAgent);
+            CdtTrfTxInf.AppendChild(CdtrAgent);
 
             XmlNode Cdtr = xmldoc.CreateNode(XmlNodeType.Element, "Cdtr", null);
             XmlNode Nm_2 = xmldoc.CreateNode(XmlNodeType.Element, "Nm", null);
             Nm_2.InnerText = nm;
             Cdtr.AppendChild(Nm_2);
-            DataSet.AppendChild(Cdtr);
+            CdtTrfTxInf.AppendChild(Cdtr);
 
             XmlNode CdtrAcct = xmldoc.CreateNode(XmlNodeType.Element, "CdtrAcct", null);
             XmlNode Id_2 = xmldoc.CreateNode(XmlNodeType.Element, "Id", null);
@@ -239,15 +239,15 @@ namespace BrariTia.Winform.Managers.Paie
             IBAN_2.InnerText = iban;
             CdtrAcct.AppendChild(Id_2);
             Id_2.AppendChild(IBAN_2);
-            DataSet.AppendChild(CdtrAcct);
+            CdtTrfTxInf.AppendChild(CdtrAcct);
 
             XmlNode RemtInf = xmldoc.CreateNode(XmlNodeType.Element, "RmtInf", null);
-            XmlNode Ubtrd = xmldoc.CreateNode(XmlNodeType.Element, "Ustrd", null);
-            Ubtrd.InnerText = ustrd;
-            RemtInf.AppendChild(Ubtrd);
-            DataSet.AppendChild(RemtInf);
+            XmlNode Ustrd = xmldoc.CreateNode(XmlNodeType.Element, "Ustrd", null);
+            Ustrd.InnerText = ustrd;
+            RemtInf.AppendChild(Ustrd);
+            CdtTrfTxInf.AppendChild(RemtInf);
 
-            root.AppendChild(DataSet);
+            root.AppendChild(CdtTrfTxInf);
             return xmldoc;
         }
     }
