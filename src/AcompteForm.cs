@@ -44,6 +44,7 @@ namespace TorlaVex.SI.Tools.Winform
                     Proxy.Referentiel.VersementProxy.update_versement(versement);
 
                 calculSomme();
+                formatSolde();
                 ConsultantProxy.update_consultant(consultant);
                 versementGridControl.DataSource = VersementDS();
                 versementGridControl.Refresh();
@@ -77,6 +78,7 @@ namespace TorlaVex.SI.Tools.Winform
 
 
                 calculSomme();
+                formatSolde();
                 ConsultantProxy.update_consultant(consultant);
                 remboursementGridControl.DataSource = RemboursementDS();
                 remboursementGridControl.Refresh();
@@ -139,7 +141,7 @@ namespace TorlaVex.SI.Tools.Winform
 
         public void formatSolde()
         {
-            string formattedCurrency = string.Format(CultureInfo.GetCultureInfo("fr-FR"), "{0:C} €", labelSolde.Text);
+            string formattedCurrency = string.Format(CultureInfo.GetCultureInfo("fr-FR"), "{0:C}", consultant.Solde);
             labelSolde.Text = string.Format("Solde restant a rembourser (Différences entre Versements et Rembourssements) {0}", formattedCurrency);
         }
 
@@ -148,6 +150,8 @@ namespace TorlaVex.SI.Tools.Winform
         private void ButtonGenererSepa_Click(object sender, System.EventArgs e)
         {
             Versement versement = (Versement)versementGridView.GetFocusedRow();
+            if (versement == null)
+                return;
 
             if (versement.Sepa == null)
             {
@@ -213,6 +217,7 @@ namespace TorlaVex.SI.Tools.Winform
             catch (Exception ex)
             {
                 log.Error(ex);
+                MessageBox.Show("le fichier xml n'est pas généré : " + ex.Message, "Fichier Sepa");
             }
         }
     }

@@ -95,7 +95,10 @@ namespace BrariTia.Winform
                 FileInfo fileInfo = new FileInfo(file);
                 var employe = GetEmployeFromFileName(file);
                 if (!file.Contains(".xlsx") || consultantsExclus.Contains(employe.ToLower()))
+                {
+                    progressBarControl1.PerformStep();
                     continue;
+                }
                  
                 try
                 {
@@ -124,6 +127,7 @@ namespace BrariTia.Winform
                             listBoxControl1.Items.Add($"Erreur pour le traitement du consultant {employe} : inexistant dans silae");
                             log.Error($"==> Erreur pour le traitement du consultant {employe} : inexistant dans silae");
                             fichiersEnErreur = fichiersEnErreur + 1;
+                            progressBarControl1.PerformStep();
                             listBoxControl1.Refresh();
                             continue;
                         }
@@ -338,7 +342,7 @@ namespace BrariTia.Winform
             }
             stopWatch.Stop();
             var seconds = stopWatch.ElapsedMilliseconds / 1000;
-            labelControl1.Text += $" en {seconds.ToString("###")} secondes";
+            labelControl1.Text += $" en {seconds.ToString("##0")} secondes";
         }
 
         private string GetEmployeFromFileName(string file) =>

@@ -15,7 +15,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
         {
             try
             {
-                MailMessage mail = new MailMessage();
+                using MailMessage mail = new MailMessage();
                 foreach (string adr in adresses)
                 {
                     mail.To.Add(adr);
@@ -25,7 +25,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
                 mail.IsBodyHtml = true;
                 mail.From = new MailAddress("alerte@mailer.example", "Alerte Applicatif");
 
-                SmtpClient smtp = new SmtpClient
+                using SmtpClient smtp = new SmtpClient
                 {
                     Host = ConfigurationManager.AppSettings["SmtpHostAlerte"],
                     Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]),
@@ -73,7 +73,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
                 message += "L'équipe de Gestion <br>";
                 message += string.Format("Mail envoyé le {0} <br>", DateTime.Now.Date.ToString("dd/MM/yyyy"));
                 
-                MailMessage mail = new MailMessage();
+                using MailMessage mail = new MailMessage();
                 foreach (string adr in adresses)
                 {
                     mail.To.Add(adr);
@@ -83,7 +83,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
                 mail.IsBodyHtml = true;
                 mail.From = new MailAddress("gestion@mailer.example", "Equipe de Gestion Lanvorio");
 
-                SmtpClient smtp = new SmtpClient
+                using SmtpClient smtp = new SmtpClient
                 {
                     Host = ConfigurationManager.AppSettings["SmtpHostGestion"],
                     Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]),
@@ -148,7 +148,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
                 message += "L'équipe de Gestion <br>";
                 message += string.Format("Mail envoyé le {0} <br>", DateTime.Now.Date.ToString("dd/MM/yyyy"));
 
-                MailMessage mail = new MailMessage();
+                using MailMessage mail = new MailMessage();
                 foreach (string adr in adresses)
                 {
                     mail.To.Add(adr);
@@ -158,7 +158,7 @@ namespace TorlaVex.SI.Tools.Winform.Models
                 mail.IsBodyHtml = true;
                 mail.From = new MailAddress("gestion@mailer.example", "Equipe de Gestion LanvoRio");
 
-                SmtpClient smtp = new SmtpClient
+                using SmtpClient smtp = new SmtpClient
                 {
                     Host = ConfigurationManager.AppSettings["SmtpHostGestion"],
                     Port = int.Parse(ConfigurationManager.AppSettings["SmtpPort"]),

@@ -65,6 +65,14 @@ namespace LanvorioTools.Tests
             Assert.Equal("Alice DURAND", transfer.Element(Sepa + "Cdtr").Element(Sepa + "Nm").Value);
             Assert.Equal(("FR7610107001011234567890129", "BREDFRPP"), (transfer.Descendants(Sepa + "IBAN").Single().Value, transfer.Descendants(Sepa + "BIC").Single().Value));
             Assert.Equal($"REMB {libelle} DURAND 202403", transfer.Element(Sepa + "RmtInf").Element(Sepa + "Ustrd").Value);
+
+            // Without the database's SEPA template no file is written, and the user is told so
+            AchatProxy.insert_achat(new Achat { IdConsultant = Alice().Id, DateAchat = new DateTime(2024, 5, 2), Libelle = libelle + " sans modèle", Montant = 12m });
+            Ui.Run(() => Ui.Field<DevExpress.XtraGrid.GridControl>(form, "AchatGridControl").DataSource = form.AchatDS());
+            row = Row(form, libelle + " sans modèle");
+            Ui.Select(grid, row);
+            Ui.WithoutSepaTemplate(() => Ui.Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(Ui.Run(() => grid.Columns["SepaColumn"].Index), row)));
+            Assert.Contains(Ui.Dialogs, d => d.Contains("le fichier xml n'est pas généré"));
             Ui.Run(form.Close);
 
             form = Open();

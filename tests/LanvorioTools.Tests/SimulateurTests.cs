@@ -79,6 +79,8 @@ namespace LanvorioTools.Tests
             Assert.InRange(Saut(151.67m * 11.65m * 2.5m), 0.06m * 4400, 0.06m * 4400 + 10);
             Assert.InRange(Saut(151.67m * 11.65m * 3.5m), 0.018m * 6180, 0.018m * 6180 + 10);
             Assert.InRange(Saut(5000m), 0m, 10m);
+            // A gross equal to the ceiling (PMSS) has nothing above it
+            Assert.InRange(Salaire(3925m).ChargesSociales - Salaire(3924m).ChargesSociales, 0m, 1m);
 
             // The minimum gross stays when even it costs more than the net revenue
             var simulation = Calculer(form, "100", "5");
@@ -99,6 +101,13 @@ namespace LanvorioTools.Tests
             Ui.Select(grid, Grid(form).IndexOf(simulation));
             Ui.Raise(grid, "OnDoubleClick", EventArgs.Empty);
             Assert.Equal(("450", "18", "Jean", "jean@candidats.example"), (Get(form, "tjmText"), Get(form, "joursText"), Get(form, "prenomText"), Get(form, "emailText")));
+            Assert.Equal(simulation.CoutGlobal.ToString("### ###.##"), Get(form, "coutGlobaleTextEdit"));
+
+            // A simulation saved without overtime nor kilometres loads too
+            Click(form, "clearButton");
+            simulation.HS25 = simulation.HS50 = simulation.KM = simulation.Puissance = null;
+            Ui.Raise(grid, "OnDoubleClick", EventArgs.Empty);
+            Assert.Equal(("450", ""), (Get(form, "tjmText"), Get(form, "hs25Text")));
             Assert.Equal(simulation.CoutGlobal.ToString("### ###.##"), Get(form, "coutGlobaleTextEdit"));
             Ui.Run(form.Close);
         }

@@ -120,6 +120,9 @@ namespace LanvorioTools.Tests
             Assert.Equal("Erreur pour le traitement du consultant Alice DURAND : inexistant dans silae", items.Single(i => i.Contains("Alice")));
             Assert.DoesNotContain(items, i => i.Contains("DUPUIS"));
             Assert.True(Rouge(form, items.FindIndex(i => i.Contains("Alice"))));
+            // Every file of the month, processed, in error or excluded, steps the progress bar; the time is always shown
+            Assert.Equal(3, Ui.Run(() => Ui.Field<ProgressBarControl>(form, "progressBarControl1").Value));
+            Assert.Matches(@"en \d+ secondes$", Ui.Run(() => Ui.Field<LabelControl>(form, "labelControl1").Text));
             Assert.False(Rouge(form, items.FindIndex(i => i.Contains("Paul"))));
 
             using (var workbook = new XLWorkbook(normal + "/Suivi Paul MARTIN.xlsx"))

@@ -110,6 +110,16 @@ namespace LanvorioTools.Tests
             finally { smtpPort.Value = port; }
         }
 
+        /// <summary>Runs an action while the SEPA template of the database is missing beside the exe.</summary>
+        public static void WithoutSepaTemplate(Action action)
+        {
+            var template = Path.Combine(Application.StartupPath, "Sepas", "sepa_paiements_lanvorio.config");
+            File.Move(template, template + ".absent");
+            lock (Dialogs) Dialogs.Clear();
+            try { action(); }
+            finally { File.Move(template + ".absent", template); }
+        }
+
         private static void CloseDialogs()
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())

@@ -28,6 +28,8 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
         private void achatSepaButton_Click(object sender, EventArgs e)
         {
             var achat = (Achat)AchatGridView.GetFocusedRow();
+            if (achat == null)
+                return;
             if (achat.Sepa == null)
             {
                 achat.Sepa = creerSepa(achat, consultant);
@@ -216,15 +218,23 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Referentiel
 
         public void sauvegarderSepa(Achat a)
         {
-            string nomFichier = "sepa_paiement_frais_" + consultant.NomComplet + " " + a.DateAchat.Year.ToString() + a.DateAchat.Month.ToString("00") + " - " + a.Montant.ToString();
-            var fichier = @"C:/Users/" + Environment.UserName + @"/Downloads/" + nomFichier + @".xml";
-            a.Sepa.Save(fichier);
-            DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
-            args.AutoCloseOptions.Delay = 5000;
-            args.Caption = "Fichier Sepa";
-            args.Text = "le fichier xml est généré";
+            try
+            {
+                string nomFichier = "sepa_paiement_frais_" + consultant.NomComplet + " " + a.DateAchat.Year.ToString() + a.DateAchat.Month.ToString("00") + " - " + a.Montant.ToString();
+                var fichier = @"C:/Users/" + Environment.UserName + @"/Downloads/" + nomFichier + @".xml";
+                a.Sepa.Save(fichier);
+                DevExpress.XtraEditors.XtraMessageBoxArgs args = new DevExpress.XtraEditors.XtraMessageBoxArgs();
+                args.AutoCloseOptions.Delay = 5000;
+                args.Caption = "Fichier Sepa";
+                args.Text = "le fichier xml est généré";
 
-            DevExpress.XtraEditors.XtraMessageBox.Show(args).ToString();
+                DevExpress.XtraEditors.XtraMessageBox.Show(args).ToString();
+            }
+            catch (Exception ex)
+            {
+                log.Error(ex);
+                MessageBox.Show("le fichier xml n'est pas généré : " + ex.Message, "Fichier Sepa");
+            }
         }
 
         public void initFromExcel()

@@ -41,16 +41,16 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation
                  comboBoxEdit1.Text = detailSimulation.Suivi;
                  tjmText.Text = detailSimulation.TJM.ToString("######.##");
                  joursText.Text = detailSimulation.NbreJours.ToString("######.##");
-                 hs25Text.Text = detailSimulation.HS25.Value.ToString("######.##");
-                 hs50Text.Text = detailSimulation.HS50.Value.ToString("######.##");
+                 hs25Text.Text = detailSimulation.HS25?.ToString("######.##");
+                 hs50Text.Text = detailSimulation.HS50?.ToString("######.##");
                  brutMinimumTextEdit.Text = detailSimulation.BrutMinimum.ToString("######.##");
 
                  dateMissionConfirmeCheckEdit.Checked = detailSimulation.DateEffetConfirme;
                  repasBrutCheckEdit.Checked = detailSimulation.RepasBrut;
                  mutuelleCheckEdit.Checked = detailSimulation.Mutuelle;
                  navigoCheckEdit.Checked = detailSimulation.Navigo;
-                 nbreKmTextEdit.Text = detailSimulation.KM ==0 ? String.Empty : detailSimulation.KM.Value.ToString("######.##");
-                 puissanceCVComboBoxEdit.Text = detailSimulation.Puissance == 0 ? String.Empty : detailSimulation.Puissance.Value.ToString("######.##");
+                 nbreKmTextEdit.Text = detailSimulation.KM ==0 ? String.Empty : detailSimulation.KM?.ToString("######.##");
+                 puissanceCVComboBoxEdit.Text = detailSimulation.Puissance == 0 ? String.Empty : detailSimulation.Puissance?.ToString("######.##");
                  if (detailSimulation.DateEffet.HasValue)
                  {
                      dateEffetDateEdit.DateTime = detailSimulation.DateEffet.Value;

@@ -262,7 +262,7 @@ namespace TorlaVex.SI.Tools.Winform.Forms.Simulation {
 					else if (seuilMin == pmss && (brutTotal > pmss && seuilMax != pmss)) {
 						montant = brutTotal - pmss;
 					}
-					else if (seuilMin == pmss && (brutTotal < pmss && seuilMax != pmss)) {
+					else if (seuilMin == pmss && (brutTotal <= pmss && seuilMax != pmss)) {
 						montant = 0m;
 					}
 

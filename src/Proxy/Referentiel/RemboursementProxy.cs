@@ -96,7 +96,7 @@ namespace TorlaVex.SI.Tools.Winform.Proxy.Referentiel
         /// <returns>Flag</returns>
         public static int delete_remboursement(int id)
         {
-            var client = new HttpClient();
+            using var client = new HttpClient();
             client.DefaultRequestHeaders.Accept.Add(
                 new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
             HttpResponseMessage httpResponse = client.GetAsync(WebApiUrl + "/remboursements/delete?id=" + id.ToString()).Result;
@@ -117,7 +117,7 @@ namespace TorlaVex.SI.Tools.Winform.Proxy.Referentiel
         /// <returns>Flag</returns>
         public static int truncate()
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             HttpResponseMessage httpResponse = httpClient.GetAsync(WebApiUrl + "/remboursements/truncate").Result;
             if (httpResponse.IsSuccessStatusCode)
             {
@@ -135,7 +135,7 @@ namespace TorlaVex.SI.Tools.Winform.Proxy.Referentiel
         /// <returns>Flag</returns>
         public static int update_consultant_montant_remboursement()
         {
-            HttpClient httpClient = new HttpClient();
+            using HttpClient httpClient = new HttpClient();
             httpClient.DefaultRequestHeaders.Accept.Add(
                 new System.Net.Http.Headers.MediaTypeWithQualityHeaderValue("application/json"));
             HttpResponseMessage httpResponse = httpClient.GetAsync(WebApiUrl + "/remboursements/updateconsultantsmontant").Result;
